@@ -46,9 +46,9 @@ namespace VeltaRia
             {
                 // String.Format uses only placeholders {0} to {4}, so the arguments after the app
                 // version do not appear in the text.
-                if (!(String.IsNullOrEmpty(this.dl5000Class.snVelas) && String.IsNullOrEmpty(this.dl5000Class.corVer)) || !String.IsNullOrEmpty(this.dl5000Class.appVer))
+                if (!(String.IsNullOrEmpty(this.dl5000Class.snRalvelor) && String.IsNullOrEmpty(this.dl5000Class.corVer)) || !String.IsNullOrEmpty(this.dl5000Class.appVer))
 
-                    this.labelAboutSensors.Text += String.Format("{0}\r\n{1}{2}\r\n{3}{4}", dl5000Class.ReturnVelasType(), Resources.DL5000.ResourceManager.GetString("labelCorVer"), this.dl5000Class.corVer, Resources.DL5000.ResourceManager.GetString("labelAppVer"), this.dl5000Class.appVer, Resources.DL5000.ResourceManager.GetString("labelVersion"), this.dl5000Class.data, Resources.DL5000.ResourceManager.GetString("labelSerial"), this.dl5000Class.snVelas, Resources.DL5000.ResourceManager.GetString("labelSensor"), this.dl5000Class.communicationType);
+                    this.labelAboutSensors.Text += String.Format("{0}\r\n{1}{2}\r\n{3}{4}", dl5000Class.ReturnRalvelorType(), Resources.DL5000.ResourceManager.GetString("labelCorVer"), this.dl5000Class.corVer, Resources.DL5000.ResourceManager.GetString("labelAppVer"), this.dl5000Class.appVer, Resources.DL5000.ResourceManager.GetString("labelVersion"), this.dl5000Class.data, Resources.DL5000.ResourceManager.GetString("labelSerial"), this.dl5000Class.snRalvelor, Resources.DL5000.ResourceManager.GetString("labelSensor"), this.dl5000Class.communicationType);
 
                 else
                     this.labelAboutSensors.Text += String.Format("{0} {1}\r\n{2} {3}\r\n{4} {5}", Resources.DL5000.ResourceManager.GetString("labelSerial"), "N/A", Resources.DL5000.ResourceManager.GetString("labelCorVer"), "N/A", Resources.DL5000.ResourceManager.GetString("labelAppVer"), "N/A");

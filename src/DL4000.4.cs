@@ -812,7 +812,7 @@ namespace VeltaRia
 
                 dl4000Class.hardVer = String.Format("{0}",
                     BitConverter.ToUInt16(dl4000Class.list_of_registersLive["DW:52"], 0));
-                dl4000Class.snRalvelor = String.Format("{0}",
+                dl4000Class.snVelas = String.Format("{0}",
                     BitConverter.ToUInt16(dl4000Class.list_of_registersLive["DW:51"], 0));
 
                 dl4000Class.communicationType = String.Format("{0}",

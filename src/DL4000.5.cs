@@ -843,9 +843,9 @@ namespace VeltaRia
                     // communication types need nothing further here.
                     switch (Convert.ToInt32(dl4000Class.communicationType))
                     {
-                        case (int)dl4000Class.dl4000CommunicationType.DW19:
+                        case (int)DL4000singlon.dl4000CommunicationType.DW19:
                             break;
-                        case (int)dl4000Class.dl4000CommunicationType.ETHERNETXBR:
+                        case (int)DL4000singlon.dl4000CommunicationType.ETHERNETXBR:
                             StopButton();
                             Thread.Sleep(75);
                             Byte[] getIPorgininalbytes = new Byte[4];
@@ -868,13 +868,13 @@ namespace VeltaRia
                             // the reset.
                             WriteParameter6(29, modbusID, BitConverter.GetBytes((ushort)0));
                             break;
-                        case (int)dl4000Class.dl4000CommunicationType.RS432:
+                        case (int)DL4000singlon.dl4000CommunicationType.RS432:
                             break;                            
-                        case (int)dl4000Class.dl4000CommunicationType.INVALIDATE:
+                        case (int)DL4000singlon.dl4000CommunicationType.INVALIDATE:
                             break;
-                        case (int)dl4000Class.dl4000CommunicationType.ALOGINPUT:
+                        case (int)DL4000singlon.dl4000CommunicationType.ALOGINPUT:
                             break;
-                        case (int)dl4000Class.dl4000CommunicationType.ETHERNETTONGLINE:
+                        case (int)DL4000singlon.dl4000CommunicationType.ETHERNETTONGLINE:
                             break;
                     }
                     ButtonReadParameters();

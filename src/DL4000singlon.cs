@@ -21,6 +21,20 @@ namespace VeltaRia
         public bool tcpIp = false;
         public int NcountMessage = 8;
 
+        /// <summary>
+        /// The interface code in live register DW:20 (decoded in makeGuiFromLive). ETHERNETXBR is
+        /// the Modbus TCP interface, whose IP settings the factory default resets.
+        /// </summary>
+        public enum dl4000CommunicationType
+        {
+            DW19 = 0,
+            RS432 = 1,
+            INVALIDATE = 2,
+            ALOGINPUT = 3,
+            ETHERNETXBR = 4,
+            ETHERNETTONGLINE = 5
+        }
+
         static DL4000singlon instance;
 
         protected DL4000singlon()

@@ -1821,7 +1821,7 @@ public class FT2000 : Form
             #endregion
 
             RollingPointPairList list = new RollingPointPairList(1200);
-            LineItem curve = pane.AddCurve("Distance",list, Color.Blue, SymbolType.Empty);
+            LineItem curve = pane.AddCurve("Distance",list, Color.Blue, SymbolType.None);
 
             timer1.Interval = 50; 
             timer1.Enabled = true;
