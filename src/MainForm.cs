@@ -387,12 +387,12 @@ namespace VeltaRia
                             // InvalidOperationException, which lands in the catch and shows
                             // ErrorFilePDF.
                             var headFT2000OLD = dir.GetFiles("FT2000_" + select + "1421t*").OrderByDescending(f => f.LastWriteTime).First();
-                            file = dir.ToString() + headFT2000OLD.ToString();
+                            file = headFT2000OLD.FullName;
                         }
                         else if (saveParameters.sensorType[2] == '2')
                         {
                             var headFT2000 = dir.GetFiles("FT2000_" + select + "1421t*").OrderByDescending(f => f.LastWriteTime).First();
-                            file = dir.ToString() + headFT2000.ToString();
+                            file = headFT2000.FullName;
                         }
                         else
                         {
@@ -402,12 +402,12 @@ namespace VeltaRia
                                 select = "E";
                             }
                             var headFTD2000 = dir.GetFiles("FTD2_" + select + "1422t*").OrderByDescending(f => f.LastWriteTime).First();
-                            file = dir.ToString() + headFTD2000.ToString();
+                            file = headFTD2000.FullName;
                         }
                         break;
                     case (int)devices.TL1000:               
                         var headTL1000 = dir.GetFiles("TL_" + select + "1410t*").OrderByDescending(f => f.LastWriteTime).First();
-                        file = dir.ToString() + headTL1000.ToString();
+                        file = headTL1000.FullName;
                         break;
                     case (int)devices.DL4000:
                         break;
@@ -425,9 +425,8 @@ namespace VeltaRia
                 }
                 if (System.IO.File.Exists(file))
                 {
-                    // Process.Start with a document path opens the file in the program associated
-                    // with its extension.
-                    Process.Start(file);
+                    // OpenPdf opens the file in the desktop's program for PDF files.
+                    OpenPdf(file);
                 }
             }
             catch (Exception)
@@ -458,6 +457,29 @@ namespace VeltaRia
             // RestoreDirectory puts the process current directory back to its earlier value when
             // the dialog closes.
             saveFileDialog1.RestoreDirectory = true;
+        }
+
+        /// <summary>
+        /// Opens a manual in the desktop's PDF viewer. Mono refuses Process.Start on a document that
+        /// is not executable, so there the desktop's opener, xdg-open, is started with the file.
+        /// </summary>
+        private static void OpenPdf(string file)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "\"" + file + "\"");
+            else
+                Process.Start(file);
+        }
+
+        /// <summary>
+        /// A child applies a loaded file in its Activated handler, which hiding and showing it
+        /// raises on Windows. Mono raises Activated only when another child was active, so there
+        /// it is raised here for the child that was shown again.
+        /// </summary>
+        private static void RaiseActivated(Form child)
+        {
+            if (Type.GetType("Mono.Runtime") != null)
+                typeof(Form).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(child, new object[] { EventArgs.Empty });
         }
 
         private void makeConfigurationOpenDialog(string nameDevice)
@@ -587,6 +609,7 @@ namespace VeltaRia
                                 this.Cursor = Cursors.WaitCursor;
                                 activeChildForm.Hide();
                                 activeChildForm.Show();
+                                RaiseActivated(activeChildForm);
                                 this.Cursor = Cursors.Default;
                             }
                             else
@@ -618,6 +641,7 @@ namespace VeltaRia
                                 Thread.Sleep(75);
                                 activeChildForm.WindowState = FormWindowState.Maximized;
                                 activeChildForm.Show(); 
+                                RaiseActivated(activeChildForm);
                             }
                             else
                             {
@@ -643,6 +667,7 @@ namespace VeltaRia
                                 Thread.Sleep(75);
                                 activeChildForm.WindowState = FormWindowState.Maximized;
                                 activeChildForm.Show();
+                                RaiseActivated(activeChildForm);
                             }
                             else
                             {
@@ -668,6 +693,7 @@ namespace VeltaRia
                                 Thread.Sleep(75);
                                 activeChildForm.WindowState = FormWindowState.Maximized;
                                 activeChildForm.Show();
+                                RaiseActivated(activeChildForm);
                             }
                             else
                             {
@@ -691,6 +717,7 @@ namespace VeltaRia
                                 this.Cursor = Cursors.WaitCursor;
                                 activeChildForm.Hide();
                                 activeChildForm.Show();
+                                RaiseActivated(activeChildForm);
                                 this.Cursor = Cursors.Default;
                             }
                             else
@@ -770,15 +797,16 @@ namespace VeltaRia
                 case "FT4000":
                     try
                     {
-                        var fileName = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\parametersft4default.ft4";
+                        var fileName = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "parametersft4default.ft4");
                         this.Cursor = Cursors.WaitCursor;
 
-                        if (saveParameters.checkChildFormAndOpen(activeChildForm.Name, fileName.Remove(0, 6)))
+                        if (saveParameters.checkChildFormAndOpen(activeChildForm.Name, fileName))
                         {
                             activeChildForm.Hide();
                             Thread.Sleep(75);
                             activeChildForm.WindowState = FormWindowState.Maximized;
                             activeChildForm.Show();
+                            RaiseActivated(activeChildForm);
                             this.Cursor = Cursors.Default;
                         }
                         else
@@ -810,19 +838,17 @@ namespace VeltaRia
                 case "FT4000":
                     try
                     {
-                        // The CodeBase handling is the same as for the plain default file.
-                        // "file:\C:\Tools" plus this name becomes
-                        // "C:\Tools\parametersft4defaultProfibus.ft4" once the first six
-                        // characters are removed.
-                        var fileName = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\parametersft4defaultProfibus.ft4";
+                        // The default file lies beside the exe, as for the plain default file.
+                        var fileName = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "parametersft4defaultProfibus.ft4");
                         this.Cursor = Cursors.WaitCursor;
 
-                        if (saveParameters.checkChildFormAndOpen(activeChildForm.Name, fileName.Remove(0, 6)))
+                        if (saveParameters.checkChildFormAndOpen(activeChildForm.Name, fileName))
                         {
                             activeChildForm.Hide();
                             Thread.Sleep(75);
                             activeChildForm.WindowState = FormWindowState.Maximized;
                             activeChildForm.Show();
+                            RaiseActivated(activeChildForm);
                             this.Cursor = Cursors.Default;
                         }
                         else
@@ -900,10 +926,10 @@ namespace VeltaRia
                 }
 
                 var head = dir.GetFiles("FT4200_" + select + "1425t_A4*").OrderByDescending(f => f.LastWriteTime).First();
-                file = dir.ToString() + head.ToString();
+                file = head.FullName;
                 if (System.IO.File.Exists(file))
                 {
-                    Process.Start(file);
+                    OpenPdf(file);
                 }
             }
             catch (Exception)
@@ -944,10 +970,10 @@ namespace VeltaRia
                     select = "E";
                 }
                 var head = dir.GetFiles("FT4200_" + select + "1425t_Ad0020*").OrderByDescending(f => f.LastWriteTime).First();
-                file = dir.ToString() + head.ToString();
+                file = head.FullName;
                 if (System.IO.File.Exists(file))
                 {
-                    Process.Start(file);
+                    OpenPdf(file);
                 }
             }
             catch (Exception)
@@ -1035,10 +1061,10 @@ namespace VeltaRia
                     select = "E";
                 }
                 var head = dir.GetFiles("DL4000_" + select + "4300At*").OrderByDescending(f => f.LastWriteTime).First();
-                file = dir.ToString() + head.ToString();
+                file = head.FullName;
                 if (System.IO.File.Exists(file))
                 {
-                    Process.Start(file);
+                    OpenPdf(file);
                 }
             }
             catch (Exception)
@@ -1082,10 +1108,10 @@ namespace VeltaRia
                     select = "E";
                 }
                 var head = dir.GetFiles("DL4000_" + select + "4300t_Ad_SN20*").OrderByDescending(f => f.LastWriteTime).First();
-                file = dir.ToString() + head.ToString();
+                file = head.FullName;
                 if (System.IO.File.Exists(file))
                 {
-                    Process.Start(file);
+                    OpenPdf(file);
                 }
             }
             catch (Exception)
@@ -1129,10 +1155,10 @@ namespace VeltaRia
                     select = "E";
                 }
                 var head = dir.GetFiles("DL4000_" + select + "4300Bt*").OrderByDescending(f => f.LastWriteTime).First();
-                file = dir.ToString() + head.ToString();
+                file = head.FullName;
                 if (System.IO.File.Exists(file))
                 {
-                    Process.Start(file);
+                    OpenPdf(file);
                 }
             }
             catch (Exception)
@@ -1176,10 +1202,10 @@ namespace VeltaRia
                     select = "E";
                 }
                 var head = dir.GetFiles("DL4000_" + select + "4300t_Ad_VeltaRia_1120*").OrderByDescending(f => f.LastWriteTime).First();
-                file = dir.ToString() + head.ToString();
+                file = head.FullName;
                 if (System.IO.File.Exists(file))
                 {
-                    Process.Start(file);
+                    OpenPdf(file);
                 }
             }
             catch (Exception)
@@ -1225,10 +1251,10 @@ namespace VeltaRia
                     select = "E";
                 }
                 var head = dir.GetFiles("DL4000-N_" + select + "4310t_A4_0321*").OrderByDescending(f => f.LastWriteTime).First();
-                file = dir.ToString() + head.ToString();
+                file = head.FullName;
                 if (System.IO.File.Exists(file))
                 {
-                    Process.Start(file);
+                    OpenPdf(file);
                 }
             }
             catch (Exception)
@@ -1272,10 +1298,10 @@ namespace VeltaRia
                     select = "E";
                 }
                 var head = dir.GetFiles("DL4000-N_" + select + "4310t_Ad_VeltaRia_0321*").OrderByDescending(f => f.LastWriteTime).First();
-                file = dir.ToString() + head.ToString();
+                file = head.FullName;
                 if (System.IO.File.Exists(file))
                 {
-                    Process.Start(file);
+                    OpenPdf(file);
                 }
             }
             catch (Exception)
@@ -1319,10 +1345,10 @@ namespace VeltaRia
                     select = "E";
                 }
                 var head = dir.GetFiles("DL4000-N_" + select + "4310t_Ad_N_0321*").OrderByDescending(f => f.LastWriteTime).First();
-                file = dir.ToString() + head.ToString();
+                file = head.FullName;
                 if (System.IO.File.Exists(file))
                 {
-                    Process.Start(file);
+                    OpenPdf(file);
                 }
             }
             catch (Exception)
@@ -1366,10 +1392,10 @@ namespace VeltaRia
                     select = "E";
                 }
                 var head = dir.GetFiles("DL4000_" + select + "4300t_A4_0619*").OrderByDescending(f => f.LastWriteTime).First();
-                file = dir.ToString() + head.ToString();
+                file = head.FullName;
                 if (System.IO.File.Exists(file))
                 {
-                    Process.Start(file);
+                    OpenPdf(file);
                 }
             }
             catch (Exception)
@@ -1413,10 +1439,10 @@ namespace VeltaRia
                     select = "E";
                 }
                 var head = dir.GetFiles("DL4000-N_" + select + "4310t_A4_0322*").OrderByDescending(f => f.LastWriteTime).First();
-                file = dir.ToString() + head.ToString();
+                file = head.FullName;
                 if (System.IO.File.Exists(file))
                 {
-                    Process.Start(file);
+                    OpenPdf(file);
                 }
             }
             catch (Exception)
