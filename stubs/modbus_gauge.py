@@ -11,7 +11,8 @@ Interface for a gauge class (e.g. DL5000 in dl5000.py):
         def write(self, reg, value): ... # one holding-register write (FC6, and each FC16 value)
     pdu(unit_id, pdu) -> reply PDU or None (silence for other IDs). FC3/FC4 read holding/input
     registers, FC6 and FC16 write through write(); a range outside the store gets exception 2, an
-    other function code exception 1. `baud` is the current line rate.
+    other function code exception 1. `baud` is the current line rate; sensor.py sets `tcp` before
+    each request (True when it came over Modbus TCP).
 """
 import math
 import struct
@@ -25,6 +26,7 @@ class ModbusGauge:
     def __init__(self, address, baud):
         self.address = address
         self.baud = baud
+        self.tcp = False
         self.holding = [0] * self.HOLDING
         self.inputs = [0] * self.INPUTS
 

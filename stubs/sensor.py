@@ -15,7 +15,8 @@ Device classes, loaded by name: DL4000 from modbus_gauge.py, DL5000 from dl5000.
 Trilas from stx_sensors.py, FT4000 from ft4000.py. Each is built as cls(address, baud) and has an
 int attribute `baud`, its current line rate (it may change it). Then either
   - Modbus (see modbus_gauge.ModbusGauge): pdu(unit_id, pdu) -> reply PDU bytes, or None for
-    silence. This file adds and checks the RTU address and CRC and the MBAP header; or
+    silence. This file adds and checks the RTU address and CRC and the MBAP header, and sets the
+    attribute `tcp` (True for Modbus TCP) before each request; or
   - feed(data: bytes) -> bytes: the device keeps its own receive buffer and returns the complete
     reply to write in one go, b'' for silence.
 """
@@ -65,6 +66,7 @@ def answer_serial(device, data, buf):
     out = b''
     buf += data
     for frame in rtu_requests(buf):
+        device.tcp = False
         reply = device.pdu(frame[0], frame[1:-2])
         if reply is not None:
             out += bytes(frame[:1]) + reply + crc16(bytes(frame[:1]) + reply)
@@ -80,6 +82,7 @@ def answer_tcp(device, buf):
             break
         pdu = bytes(buf[7:6 + length])
         del buf[:max(7, 6 + length)]
+        device.tcp = True
         reply = device.pdu(unit, pdu) if pdu else None
         if reply is not None:
             out += struct.pack('>HHHB', tid, 0, len(reply) + 1, unit) + reply
