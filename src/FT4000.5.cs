@@ -172,9 +172,10 @@ namespace VeltaRia
                 Write(cmdMeasure + "\r");
                 readMeasureDistance = Read();
                 string[] reading = readMeasureDistance.Replace(cmdMeasure, "").Split(',');
-                words = reading;
                 textBox_measureDistance.BeginInvoke(new MethodInvoker(() =>
                 {
+                    if (stopThread)
+                        return; // a reading that comes in after Stop leaves "-----"
                     textBox_measureDistance.Text = reading[0];
                     textBox_measureIntensity.Text = reading.Length > 1 ? reading[1] : "";
                 }));
