@@ -38,17 +38,18 @@ namespace VeltaRia.Tests
         static void WithSensor(Action<FT4000> job)
         {
             using (new StandIn("FT4000", Port, 1, 115200))
-            {
-                FT4000 f = Connect(115200);
-                try
+                Ui.Run(() =>
                 {
-                    job(f);
-                }
-                finally
-                {
-                    Close(f);
-                }
-            }
+                    FT4000 f = Connect(115200);
+                    try
+                    {
+                        job(f);
+                    }
+                    finally
+                    {
+                        Close(f);
+                    }
+                });
         }
 
         static void Pump(int ms)
@@ -71,13 +72,14 @@ namespace VeltaRia.Tests
         public void ConnectProbesTheRatesUntilTheSensorAnswers()
         {
             using (new StandIn("FT4000", Port, 1, 38400))
-            {
-                foreach (int rate in new[] { 115200, 9600, 14400 })
-                    Assert.False(new MainForm(Port, rate.ToString(), (int)devices.FT4000).CheckConnectionToFT4000());
-                FT4000 f = Connect(38400);
-                Assert.Equal("FT4200", Save.Instance().sensorType);
-                Close(f);
-            }
+                Ui.Run(() =>
+                {
+                    foreach (int rate in new[] { 115200, 9600, 14400 })
+                        Assert.False(new MainForm(Port, rate.ToString(), (int)devices.FT4000).CheckConnectionToFT4000());
+                    FT4000 f = Connect(38400);
+                    Assert.Equal("FT4200", Save.Instance().sensorType);
+                    Close(f);
+                });
         }
 
         [Fact]

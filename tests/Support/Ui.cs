@@ -9,42 +9,49 @@ namespace VeltaRia.Tests
 {
     /// <summary>
     /// Runs the program's forms on one UI thread with a message loop, as the program does, and
-    /// answers the modal boxes that appear meanwhile: a message box is recorded in Messages and
-    /// closed with the next queued answer (OK/Yes when none is queued); a file dialog takes
-    /// FileToChoose and is confirmed, or is cancelled when it is null.
+    /// answers the modal boxes that appear meanwhile on any thread (each on its own thread): a
+    /// message box is recorded in Messages and closed with the next queued answer (OK/Yes when
+    /// none is queued); a file dialog takes FileToChoose and is confirmed, or is cancelled when it
+    /// is null. Touching Ui (e.g. Ui.Clear()) starts the watcher. Every test creates and drives its
+    /// forms through Ui.Run (the body may pump with Application.DoEvents there): Mono's WinForms
+    /// crashes when forms live on two threads.
     /// </summary>
     public static class Ui
     {
         public static readonly List<string> Messages = new List<string>();
         public static readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
         public static string FileToChoose;
-        static Form host;
+        static Control host;
+        static System.Threading.Timer watcher;
+        static readonly HashSet<Form> answered = new HashSet<Form>();
 
         static Ui()
         {
             var ready = new ManualResetEvent(false);
-            Form created = null;
+            Control created = null;
             var thread = new Thread(() =>
             {
-                var form = new Form { ShowInTaskbar = false, Opacity = 0 };
-                created = form;
-                form.Load += (s, e) => form.Hide();
-                var timer = new System.Windows.Forms.Timer { Interval = 100 };
-                timer.Tick += (s, e) => AnswerModalBoxes();
-                timer.Start();
-                form.HandleCreated += (s, e) => ready.Set();
-                Application.Run(form);
+                created = new Control();
+                IntPtr handle = created.Handle;
+                ready.Set();
+                // A window's own loop that ends (e.g. Program.Main's) may end this one too.
+                while (true)
+                    Application.Run();
             });
             thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             ready.WaitOne();
             host = created;
+            watcher = new System.Threading.Timer(_ => AnswerModalBoxes(), null, 100, 100);
         }
 
         public static T Run<T>(Func<T> f) { return (T)host.Invoke(f); }
 
         public static void Run(Action a) { host.Invoke(a); }
+
+        /// <summary>Starts an action on the UI thread without waiting for it, e.g. one that runs a window's own message loop.</summary>
+        public static void Begin(Action a) { host.BeginInvoke(a); }
 
         /// <summary>Waits, with the UI thread running, until the condition holds or the time is up.</summary>
         public static bool WaitFor(Func<bool> condition, int milliseconds = 10000)
@@ -61,7 +68,7 @@ namespace VeltaRia.Tests
         public static void Clear()
         {
             lock (Messages) Messages.Clear();
-            Answers.Clear();
+            lock (Answers) Answers.Clear();
             FileToChoose = null;
         }
 
@@ -69,31 +76,34 @@ namespace VeltaRia.Tests
 
         static void AnswerModalBoxes()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+            Form[] open;
+            try { open = Application.OpenForms.Cast<Form>().ToArray(); }
+            catch (InvalidOperationException) { return; }
+            foreach (Form form in open)
+                if (form.IsHandleCreated && (form.GetType().Name == "MessageBoxForm" || form.GetType().Name == "DialogForm"))
+                    form.BeginInvoke((Action)(() => Answer(form)));
+        }
+
+        static void Answer(Form form)
+        {
+            lock (answered)
+                if (!form.Visible || !answered.Add(form))
+                    return;
+            var type = form.GetType();
+            var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            if (type.Name == "MessageBoxForm")
             {
-                var type = form.GetType();
-                if (type.Name == "MessageBoxForm")
-                {
-                    var text = (string)type.GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                    var buttons = (MessageBoxButtons)type.GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                    lock (Messages) Messages.Add(text);
+                var buttons = (MessageBoxButtons)type.GetField("msgbox_buttons", flags).GetValue(form);
+                lock (Messages) Messages.Add((string)type.GetField("msgbox_text", flags).GetValue(form));
+                lock (Answers)
                     form.DialogResult = Answers.Count > 0 ? Answers.Dequeue()
                         : buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
-                }
-                else if (type.Name == "DialogForm")
-                {
-                    var dialog = type.GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Select(f => f.GetValue(form)).OfType<FileDialog>().First();
-                    var fields = typeof(FileDialog);
-                    if (FileToChoose == null)
-                    {
-                        ((Button)fields.GetField("cancelButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
-                        continue;
-                    }
-                    ((ComboBox)fields.GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = FileToChoose;
-                    ((Button)fields.GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
-                }
+                return;
             }
+            var dialog = type.GetFields(flags).Select(f => f.GetValue(form)).OfType<FileDialog>().First();
+            if (FileToChoose != null)
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = FileToChoose;
+            ((Button)typeof(FileDialog).GetField(FileToChoose != null ? "openSaveButton" : "cancelButton", flags).GetValue(dialog)).PerformClick();
         }
     }
 }
