@@ -173,6 +173,7 @@ namespace VeltaRia
                         FunctionReadPar();
                         StartButtonFunction();
                         buttonApply.Enabled = false;
+                        SaveParameters.lsAllParamFromFile.Clear();
                     }
                 }
                 this.Cursor = Cursors.Default;

@@ -59,7 +59,7 @@ namespace VeltaRia.Tests
         {
             for (int i = 0; i < 300; i++)
             {
-                string id = Xdotool("search --onlyvisible --name \"^" + title + "$\"").Trim();
+                string id = Xdotool("search --onlyvisible --name \"^" + title + "\"").Trim();
                 if (id.Length > 0)
                     return id.Split('\n')[0];
                 Thread.Sleep(100);
@@ -74,9 +74,10 @@ namespace VeltaRia.Tests
             Thread.Sleep(300);
         }
 
+        /// <summary>Types keys into the window, or into the focused one (e.g. a message box) when window is null.</summary>
         public void Key(string window, string keys)
         {
-            Xdotool("key --window " + window + " " + keys);
+            Xdotool("key " + (window != null ? "--window " + window + " " : "") + keys);
             Thread.Sleep(300);
         }
 
