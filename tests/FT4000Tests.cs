@@ -228,16 +228,5 @@ namespace VeltaRia.Tests
                 Assert.Equal("485", Save.Instance().statusFTcomport);
             });
         }
-
-        [Fact]
-        public void AboutShowsTheSensorTypeAndHardwareVersion()
-        {
-            WithSensor(f =>
-            {
-                string text = Get<Label>(new About(), "labelAboutSensors").Text;
-                Assert.Contains("FT4000 FT4200", text);
-                Assert.Contains("1.04", text);
-            });
-        }
     }
 }

@@ -142,6 +142,32 @@ namespace VeltaRia.Tests
             }
         }
 
+        /// <summary>Help > About (issue 2), with the FT4000's type and hardware version (issue 8).</summary>
+        [Fact]
+        public void AboutShowsCopyrightVersionAndTheConnectedSensor()
+        {
+            string shown = null;
+            WithMainForm((main, ft4000) =>
+            {
+                var timer = new System.Windows.Forms.Timer { Interval = 300 };
+                timer.Tick += (s, e) =>
+                {
+                    var about = Application.OpenForms.OfType<About>().FirstOrDefault();
+                    if (about == null)
+                        return;
+                    timer.Stop();
+                    shown = Get<Label>(about, "labelAboutSensors").Text;
+                    about.Close();
+                };
+                timer.Start();
+                Click(main, "manuAbout");
+            });
+            Assert.Contains("Copyright © VeltaRia", shown);
+            Assert.Contains("Software version 1.0.0.0", shown);
+            Assert.Contains("FT4000 FT4200", shown);
+            Assert.Contains("Hardware version: 1.04", shown);
+        }
+
         [Fact]
         public void CloseAsksWhileTheFt4000IsOnRs232AndEndsTheProgram()
         {
