@@ -32,7 +32,7 @@ namespace VeltaRia
                 "\r{3}\r\n", copyright, Resources.DL5000.ResourceManager.GetString("labelSoftVer"), System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString(), Resources.DL5000.ResourceManager.GetString("labelSensor"));
             // The module checks compare exact strings, so at most one block adds text. An unknown
             // module shows only the program header.
-            if(SaveParameters.sensorModule == "DL4")
+            if(SaveParameters.sensorModule == "DL")
             {
                 // "N/A" appears only when the serial, core version and app version are all empty.
                 // Any one of them being set shows the version lines.

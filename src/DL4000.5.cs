@@ -896,6 +896,7 @@ namespace VeltaRia
                         // map to registers 0 to 114.
                         SaveParameters.lsAllParamFromFile.RemoveRange(0, 10);
                         WriteParameter16(0, 115, modbusID);                
+                        SaveParameters.lsAllParamFromFile.Clear();
                         MessageBox.Show(ResourceManager.GetString("errorMessage20"));
                     }
                 }
