@@ -1152,6 +1152,8 @@ namespace VeltaRia
                                         // handled by the general catch, not the SocketException
                                         // catch.
                                         stream.Read(readBuffer, 0, readBuffer.Length);
+                                        // The unit answered, so DL4000_Activated runs over Ethernet too.
+                                        correctMudbusID = true;
                                         Thread.Sleep(75);
                                         stream.Close();
                                     }
