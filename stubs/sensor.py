@@ -98,7 +98,10 @@ def serve(device, master, listener):
             if f is listener:
                 clients[listener.accept()[0]] = bytearray()
             elif f in clients:
-                data = f.recv(4096)
+                try:
+                    data = f.recv(4096)
+                except ConnectionResetError:
+                    data = b''
                 if not data:
                     f.close()
                     del clients[f]
