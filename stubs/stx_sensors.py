@@ -1,13 +1,12 @@
 """Stand-ins for the FT2000 and Trilas distance sensors, which are not here. Started through
 stubs/sensor.py. Binary frames 02 ADDRESS COMMAND [DATA] CHECKSUM 03, the checksum being the sum of
 the bytes before it modulo 256; frames for other addresses get no answer. Parameters '1'..'9' are
-five ASCII digits; writing '6' changes the line rate. Address 0 with the serial number sets a new
+five ASCII digits; a rate written to '6' is kept for the next start, the line rate stays. Address 0 with the serial number sets a new
 address. The distance changes over time while the laser is on.
 """
 import math
 import time
 
-RATES = (9600, 19200, 38400)
 LENGTHS = {0x60: 6, 0x62: 11, 0x45: 12}    # other commands are 5 bytes
 
 
@@ -61,8 +60,6 @@ class STXSensor:
 
     def write(self, p, value):
         self.params[p] = value
-        if p == b'6' and int(value) in RATES:
-            self.baud = int(value)
 
     def line(self, text):
         return b''
