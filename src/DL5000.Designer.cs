@@ -52,7 +52,7 @@ namespace VeltaRia
             this.ClientSize = new Size(790, 460);
             this.Name = "DL5000";
             this.Text = "DL5000";
-            this.VisibleChanged += new System.EventHandler(this.DL5000_VisibleChanged);
+            this.Activated += new System.EventHandler(this.DL5000_Activated);
             this.FormClosing += new FormClosingEventHandler(this.DL5000_FormClosing);
         }
 

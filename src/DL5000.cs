@@ -330,11 +330,11 @@ namespace VeltaRia
         }
 
         /// <summary>
-        /// MainForm applies File > Open setup by hiding and showing the window again.
+        /// After File > Open setup MainForm shows the window again, which activates it.
         /// </summary>
-        private void DL5000_VisibleChanged(object sender, EventArgs e)
+        private void DL5000_Activated(object sender, EventArgs e)
         {
-            if (Visible && checkConnectionDL5000 && SaveParameters.lsAllParamFromFile.Count > 0)
+            if (checkConnectionDL5000 && SaveParameters.lsAllParamFromFile.Count > 0)
             {
                 writeParametersFromFile();
             }

@@ -38,7 +38,6 @@ class DL5000(ModbusGauge):
 
     def __init__(self, address, baud):
         super().__init__(address, baud)
-        self.tcp = False
         self.core = int(os.environ.get('DL5000_CORE', '102'))
         self.defaults(address)
         self.holding[162:169] = [self.core, 205, 14, 3, 2024, self.SERIAL & 0xFFFF, self.SERIAL >> 16]
