@@ -11,9 +11,9 @@ using System.Windows.Forms;
 namespace VeltaRia
 {
     /// <summary>
-    /// The DL5000 (DL4000-N / DL4000_SN20) gauge over Modbus RTU or Modbus TCP. The register
-    /// store and the frames are DL5000singlon's: registers come little-endian (low byte first), 32-bit
-    /// values with the low word in the lower register.
+    /// The DL5000 gauge over Modbus RTU or Modbus TCP. The register store and the frames are
+    /// DL5000singlon's: registers come little-endian (low byte first), 32-bit values with the low
+    /// word in the lower register.
     /// </summary>
     public partial class DL5000 : Form
     {

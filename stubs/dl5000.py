@@ -1,6 +1,6 @@
-"""Stand-in for the DL5000 length/speed gauge (the DL4000-N / DL4000_SN20 generation), which is
-not here. Started through stubs/sensor.py (`python3 stubs/sensor.py DL5000 ...`), which adds the
-RTU or TCP framing and tells it, in `tcp`, which of the two a request came by.
+"""Stand-in for the DL5000 length/speed gauge, which is not here. Started through stubs/sensor.py
+(`python3 stubs/sensor.py DL5000 ...`), which adds the RTU or TCP framing and tells it, in `tcp`,
+which of the two a request came by.
 
 Registers, as the program's DL5000 window and DL5000singlon use them:
     holding 0..82    parameters (a .dl5 file): 0 bit field (bit 3 feet, bit 8 fine speed
