@@ -25,6 +25,7 @@ namespace VeltaRia.Tests
 
             public Session(int baud, int address)
             {
+                Ui.Clear();
                 Device = new StandIn("FT2000", Port, address, baud);
                 Connect();
             }
@@ -32,29 +33,34 @@ namespace VeltaRia.Tests
             /// <summary>Comp_port_form_new's probe: 9600, 19200, 38400, the first that answers.</summary>
             public void Connect()
             {
-                foreach (int rate in new[] { 9600, 19200, 38400 })
+                Ui.Run(() =>
                 {
-                    var main = new MainForm(Port, rate.ToString(), (int)devices.FT2000);
-                    if (main.CheckConnectionToFT2000())
+                    foreach (int rate in new[] { 9600, 19200, 38400 })
                     {
-                        Main = main;
-                        Rate = rate;
-                        break;
+                        var main = new MainForm(Port, rate.ToString(), (int)devices.FT2000);
+                        if (main.CheckConnectionToFT2000())
+                        {
+                            Main = main;
+                            Rate = rate;
+                            break;
+                        }
+                        foreach (Form child in main.MdiChildren)
+                            child.Dispose();
+                        main.Dispose();
                     }
-                    foreach (Form child in main.MdiChildren)
-                        child.Dispose();
-                    main.Dispose();
-                }
-                Assert.NotNull(Main);
-                Main.Show();
-                Window = (FT2000)Main.MdiChildren[0];
-                Pump(() => Regex.IsMatch(Text("textBoxMeasurement"), @"^\d"));
+                    Main.Show();
+                    Window = (FT2000)Main.MdiChildren[0];
+                });
+                Wait(() => Regex.IsMatch(Text("textBoxMeasurement"), @"^\d"));
             }
 
             public void Disconnect()
             {
-                Window.Close();
-                Main.Dispose();
+                Ui.Run(() =>
+                {
+                    Window.Close();
+                    Main.Dispose();
+                });
             }
 
             public void Dispose()
@@ -63,27 +69,18 @@ namespace VeltaRia.Tests
                 Device.Dispose();
             }
 
-            public T Get<T>(string name) where T : Control => (T)Window.Controls.Find(name, true).Single();
-            public string Text(string name) => Get<Control>(name).Text;
-            public void Set(string name, string text) => Get<Control>(name).Text = text;
-            public void Click(string name) => Get<Button>(name).PerformClick();
-            public string Status(string name) => Get<StatusStrip>("statusStripFT2000").Items[name].Text;
+            public T Get<T>(string name) where T : Control => Ui.Run(() => (T)Window.Controls.Find(name, true).Single());
+            public string Text(string name) => Ui.Run(() => Get<Control>(name).Text);
+            public void Set(string name, string text) => Ui.Run(() => Get<Control>(name).Text = text);
+            public void Click(string name) => Ui.Run(() => Get<Button>(name).PerformClick());
+            public string Status(string name) => Ui.Run(() => Get<StatusStrip>("statusStripFT2000").Items[name].Text);
 
-            public ToolStripMenuItem Menu(string name) =>
+            public void Menu(string name) => Ui.Run(() =>
                 Main.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
-                    .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Single(m => m.Name == name);
+                    .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Single(m => m.Name == name).PerformClick());
         }
 
-        static void Pump(Func<bool> done, int ms = 10000)
-        {
-            var end = DateTime.Now.AddMilliseconds(ms);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            Assert.True(done());
-        }
+        static void Wait(Func<bool> done) => Assert.True(Ui.WaitFor(done));
 
         [Fact]
         public void Connect_ProbesTheRatesAndFindsTheAddress()
@@ -143,9 +140,9 @@ namespace VeltaRia.Tests
             Assert.Equal("No failure", s.Text("labelStatusFailure"));
             Assert.Equal("Product present", s.Text("labelStatusProduct"));
 
-            s.Get<RadioButton>("radioButton110").Checked = true;
+            Ui.Run(() => s.Get<RadioButton>("radioButton110").Checked = true);
             s.Click("buttonApply");
-            Pump(() => Regex.IsMatch(s.Text("textBoxMeasurement"), @"^\d+\.\d$"));
+            Wait(() => Regex.IsMatch(s.Text("textBoxMeasurement"), @"^\d+\.\d$"));
             Assert.InRange(double.Parse(s.Text("textBoxMeasurement"), System.Globalization.CultureInfo.InvariantCulture), 39, 158);
             Assert.Equal("inch", s.Text("labelUnit"));
         }
@@ -155,10 +152,10 @@ namespace VeltaRia.Tests
         {
             using var s = new Session(9600, 7);
             s.Click("laser_off");
-            Pump(() => s.Status("LabelLaser") == "Laser off" && s.Text("textBoxMeasurement") == "-----");
+            Wait(() => s.Status("LabelLaser") == "Laser off" && s.Text("textBoxMeasurement") == "-----");
             Assert.True(s.Get<Button>("laser_on").Enabled);
             s.Click("laser_on");
-            Pump(() => s.Status("LabelLaser") == "Laser on" && Regex.IsMatch(s.Text("textBoxMeasurement"), @"^\d"));
+            Wait(() => s.Status("LabelLaser") == "Laser on" && Regex.IsMatch(s.Text("textBoxMeasurement"), @"^\d"));
         }
 
         [Fact]
@@ -178,7 +175,7 @@ namespace VeltaRia.Tests
             using var s = new Session(38400, 5);
             s.Set("textBoxPresenceMax", "12345");
             s.Click("buttonApply");
-            s.Menu("resetToFactorySettingsToolStripMenuItem").PerformClick();
+            s.Menu("resetToFactorySettingsToolStripMenuItem");
             Assert.Equal("7", s.Text("textBoxAddress"));
             s.Set("textBoxPresenceMax", "1");
             s.Click("buttonCancel");
@@ -190,38 +187,40 @@ namespace VeltaRia.Tests
         public void ErrorList_OpensFromTheWindow()
         {
             using var s = new Session(9600, 7);
-            string text = null;
-            var timer = new System.Windows.Forms.Timer { Interval = 200 };
-            timer.Tick += (o, e) =>
+            string text = Ui.Run(() =>
             {
-                var list = Application.OpenForms.OfType<FT2000ErrorList>().FirstOrDefault();
-                if (list == null)
-                    return;
-                timer.Stop();
-                text = list.Controls.OfType<RichTextBox>().Single().Text;
-                list.Close();
-            };
-            timer.Start();
-            s.Click("buttonListErrors");
+                string shown = null;
+                var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (o, e) =>
+                {
+                    var list = Application.OpenForms.OfType<FT2000ErrorList>().FirstOrDefault();
+                    if (list == null)
+                        return;
+                    timer.Stop();
+                    shown = list.Controls.OfType<RichTextBox>().Single().Text;
+                    list.Close();
+                };
+                timer.Start();
+                s.Get<Button>("buttonListErrors").PerformClick();
+                return shown;
+            });
             Assert.Contains("Laser off", text);
         }
 
         [Fact]
-        public void SaveAndOpen_TheSetupFileIsAppliedOnce()
+        public void SaveAndOpen_FromTheFileMenu_TheFileIsAppliedOnce()
         {
             using var s = new Session(9600, 7);
-            string file = Path.Combine(Path.GetTempPath(), "ft2000test.ft2");
+            Ui.FileToChoose = Path.Combine(Path.GetTempPath(), "ft2000test.ft2");
             s.Set("textBoxPresenceMax", "20000");
             s.Click("buttonApply");
-            var save = Save.Instance();
-            save.checkChildFormAndSaveFT2000(s.Window.Name, file);
-            Assert.Contains("Product_presence_upper_distance=20000", File.ReadAllText(file));
+            s.Menu("saveParametersToolStripMenuItem");
+            Assert.Contains("Product_presence_upper_distance=20000", File.ReadAllText(Ui.FileToChoose));
 
             s.Set("textBoxPresenceMax", "15000");
             s.Click("buttonApply");
-            Assert.True(save.checkChildFormAndOpen(s.Window.Name, file));
-            s.Window.writeParametersFromFileFT2000();
-            Assert.Empty(save.lsAllParamFromFile);
+            s.Menu("openSetupToolStripMenuItem");
+            Assert.Empty(Save.Instance().lsAllParamFromFile);
             s.Set("textBoxPresenceMax", "1");
             s.Click("buttonCancel");
             Assert.Equal("20000", s.Text("textBoxPresenceMax"));
@@ -231,8 +230,11 @@ namespace VeltaRia.Tests
         public void About_ShowsTypeSerialAndVersion()
         {
             using var s = new Session(9600, 7);
-            using var about = new About();
-            string text = about.Controls.Find("labelAboutSensors", true).Single().Text;
+            string text = Ui.Run(() =>
+            {
+                using var about = new About();
+                return about.Controls.Find("labelAboutSensors", true).Single().Text;
+            });
             Assert.Contains("FT20", text);
             Assert.Contains("207413", text);
             Assert.Contains("2.13", text);
