@@ -102,7 +102,7 @@ namespace VeltaRia.Tests
             Assert.Equal("0", s.Text("textBoxPresenceMin"));
             Assert.Equal("9600", s.Text("textBoxBaudRate"));
             Assert.Equal("1", s.Text("textBoxErrorMode"));
-            Assert.True(s.Get<RadioButton>("radioButtonUnitsMeters").Checked);
+            Assert.True(Ui.Run(() => s.Get<RadioButton>("radioButtonUnitsMeters").Checked));
             s.Set("textBoxPresenceMax", "123");
             s.Click("buttonCancel");
             Assert.Equal("30000", s.Text("textBoxPresenceMax"));
@@ -153,7 +153,7 @@ namespace VeltaRia.Tests
             using var s = new Session(9600, 7);
             s.Click("laser_off");
             Wait(() => s.Status("LabelLaser") == "Laser off" && s.Text("textBoxMeasurement") == "-----");
-            Assert.True(s.Get<Button>("laser_on").Enabled);
+            Assert.True(Ui.Run(() => s.Get<Button>("laser_on").Enabled));
             s.Click("laser_on");
             Wait(() => s.Status("LabelLaser") == "Laser on" && Regex.IsMatch(s.Text("textBoxMeasurement"), @"^\d"));
         }
