@@ -1179,26 +1179,30 @@ namespace VeltaRia
 			{
 				if(SaveParameters.lsAllParamFromFile.Count() > 0)
 				{
+					// The loaded list is taken and emptied before anything is sent, so it is
+					// applied once and a later activation does not write it again.
+					List<string> lsAllParamFromFile = SaveParameters.lsAllParamFromFile.ToList();
+					SaveParameters.lsAllParamFromFile.Clear();
 					// The loaded list is read by fixed position: entry 7 must be "TL1000", 17 is
 					// the address, 11 to 16 are the values and 22 is the freeze key. Line breaks
 					// are stripped from the combined freeze and time value before padding.
-					if (SaveParameters.lsAllParamFromFile[7].ToString().Trim() == "TL1000")
+					if (lsAllParamFromFile[7].ToString().Trim() == "TL1000")
 					{
                         // The address is applied first so that checkAddressTrilas re-addresses the
                         // write frames before any values are sent.
-                        textBoxAddress.Text = SaveParameters.lsAllParamFromFile[17].ToString().Trim();
+                        textBoxAddress.Text = lsAllParamFromFile[17].ToString().Trim();
                         ButtonApplyAddress();
                         this.Cursor = Cursors.WaitCursor;
                         GUI_stop();
                         StopThread();
 
                         Thread.Sleep(50);
-                        writeArray((SaveParameters.lsAllParamFromFile[11].ToString().Trim().PadLeft(5, '0')), arrayToWriteAnalogMin);
-						writeArray((SaveParameters.lsAllParamFromFile[12].ToString().Trim().PadLeft(5,'0')), arrayToWriteAnalogMax);
-						writeArray((SaveParameters.lsAllParamFromFile[13].ToString().Trim().PadLeft(5,'0')), arrayToWriteFilter);
-						writeArray((SaveParameters.lsAllParamFromFile[22] + SaveParameters.lsAllParamFromFile[14]).ToString().Replace("\r\n", "").Replace("\r", "").Replace("\n", "").Trim().PadLeft(5, '0'), arrayToWriteTextpMax);
-						writeArray((SaveParameters.lsAllParamFromFile[15].ToString().Trim().PadLeft(5,'0')), arrayToWriteTextpMin);
-						writeArray((SaveParameters.lsAllParamFromFile[16].ToString().Trim().PadLeft(5,'0')), arrayToWriteBaudRate);
+                        writeArray((lsAllParamFromFile[11].ToString().Trim().PadLeft(5, '0')), arrayToWriteAnalogMin);
+						writeArray((lsAllParamFromFile[12].ToString().Trim().PadLeft(5,'0')), arrayToWriteAnalogMax);
+						writeArray((lsAllParamFromFile[13].ToString().Trim().PadLeft(5,'0')), arrayToWriteFilter);
+						writeArray((lsAllParamFromFile[22] + lsAllParamFromFile[14]).ToString().Replace("\r\n", "").Replace("\r", "").Replace("\n", "").Trim().PadLeft(5, '0'), arrayToWriteTextpMax);
+						writeArray((lsAllParamFromFile[15].ToString().Trim().PadLeft(5,'0')), arrayToWriteTextpMin);
+						writeArray((lsAllParamFromFile[16].ToString().Trim().PadLeft(5,'0')), arrayToWriteBaudRate);
 					     if (laserStatus == 1)
                         {
                             TurnLaserON();
@@ -1224,8 +1228,8 @@ namespace VeltaRia
 		{
 			try
 			{
-				// Runs on every activation. Current values are captured first, and then, as long
-				// as the loaded list is not empty, its parameters are written again.
+				// Runs on every activation. Current values are captured first, and then a file
+				// loaded since the last activation is written to the sensor.
 				SaveParametersToFile();
 				WriteParametersFromFileTL1000();
 			}
