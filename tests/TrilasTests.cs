@@ -1,6 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,59 +9,57 @@ namespace VeltaRia.Tests
 {
     /// <summary>
     /// The Trilas window's jobs, run as the start window runs them, against the Trilas stand-in
-    /// on /dev/ttyUSB3.
+    /// on /dev/ttyUSB3 (type T100, serial 310522, software 1.04.2).
     /// </summary>
     public class TrilasTests : IDisposable
     {
         const string Port = "/dev/ttyUSB3";
         StandIn standIn;
-        readonly System.Collections.Generic.List<Trilas> windows = new System.Collections.Generic.List<Trilas>();
+        MainForm main;
+        readonly List<Trilas> windows = new List<Trilas>();
 
         void Start(int address, int baud) => standIn = new StandIn("Trilas", Port, address, baud);
 
-        /// <summary>Closes the windows (their workers stop, their ports close), then the stand-in.</summary>
+        /// <summary>Closes the Trilas windows (their workers stop, their ports close), then the stand-in.</summary>
         public void Dispose()
         {
-            foreach (Trilas window in windows)
-                if (!window.IsDisposed)
-                    window.Close();
+            Ui.Run(() => windows.ForEach(w => { if (!w.IsDisposed) w.Close(); }));
             standIn?.Dispose();
         }
 
-        /// <summary>Probes the rates as Comp_port_form_new does and shows the window found.</summary>
+        /// <summary>
+        /// Probes the rates in the start window's order, with a main window per rate as it does,
+        /// and shows the one that found the sensor; waits for the live view.
+        /// </summary>
         Trilas Connect(int baud = 9600)
         {
             foreach (int rate in new[] { 9600, 19200, 38400 })
             {
-                var main = new MainForm(Port, rate.ToString(), (int)devices.TL1000);
-                bool found = main.CheckConnectionToTL();
+                bool found = Ui.Run(() => (main = new MainForm(Port, rate.ToString(), (int)devices.TL1000)).CheckConnectionToTL());
                 Assert.Equal(rate == baud, found);
                 if (found)
                 {
-                    main.Show();
-                    Pump(1500);
-                    windows.Add((Trilas)main.ActiveMdiChild);
-                    return windows[windows.Count - 1];
+                    Trilas trilas = Ui.Run(() => { main.Show(); return (Trilas)main.ActiveMdiChild; });
+                    windows.Add(trilas);
+                    Assert.True(Ui.WaitFor(() => Get<ToolStripStatusLabel>(trilas, "LabelLaser").Text == "Laser on"));
+                    return trilas;
                 }
             }
             return null;
         }
 
-        static void Pump(int ms)
+        static T Get<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        static string Text(Trilas form, string name) => Ui.Run(() => Get<Control>(form, name).Text);
+
+        static void Click(Trilas form, string button) => Ui.Run(() => Get<Button>(form, button).PerformClick());
+
+        /// <summary>Reads the sensor's parameters again with the window's Cancel button.</summary>
+        static string ReadBack(Trilas form, string name)
         {
-            for (var end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end; Thread.Sleep(10))
-                Application.DoEvents();
-        }
-
-        static T Get<T>(Trilas form, string name) =>
-            (T)typeof(Trilas).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
-        static string Text(Trilas form, string name) => Get<Control>(form, name).Text;
-
-        static void Click(Trilas form, string button)
-        {
-            Get<Button>(form, button).PerformClick();
-            Pump(1000);
+            Click(form, "buttonCancel");
+            return Text(form, name);
         }
 
         [Fact]
@@ -69,6 +68,7 @@ namespace VeltaRia.Tests
             Start(5, 19200);
             Trilas trilas = Connect(19200);
             Assert.Equal("5", Text(trilas, "textBoxAddress"));
+            Assert.False(Ui.Run(() => Get<ToolStripMenuItem>(main, "resetToFactorySettingsToolStripMenuItem").Available));
         }
 
         [Fact]
@@ -76,7 +76,6 @@ namespace VeltaRia.Tests
         {
             Start(3, 9600);
             Trilas trilas = Connect();
-            Assert.Equal("Laser on", Get<ToolStripStatusLabel>(trilas, "LabelLaser").Text);
             Assert.Equal("1000", Text(trilas, "textBoxAnalogMax"));
             Assert.Equal("32", Text(trilas, "comboBoxTimeMax"));
             Assert.Equal("1", Text(trilas, "comboBoxTimeMin"));
@@ -84,9 +83,8 @@ namespace VeltaRia.Tests
             Assert.Equal("9600", Text(trilas, "textBoxBaudRate"));
             Assert.Equal("Unactivated", Text(trilas, "comboBoxFreeze"));
 
-            Get<TextBox>(trilas, "textBoxAnalogMax").Text = "77";
-            Click(trilas, "buttonCancel");
-            Assert.Equal("1000", Text(trilas, "textBoxAnalogMax"));
+            Ui.Run(() => Get<TextBox>(trilas, "textBoxAnalogMax").Text = "77");
+            Assert.Equal("1000", ReadBack(trilas, "textBoxAnalogMax"));
         }
 
         [Fact]
@@ -94,17 +92,17 @@ namespace VeltaRia.Tests
         {
             Start(3, 9600);
             Trilas trilas = Connect();
-            Get<TextBox>(trilas, "textBoxAnalogMin").Text = "150";
-            Get<TextBox>(trilas, "textBoxAnalogMax").Text = "2500";
-            Get<ComboBox>(trilas, "comboBoxTimeMax").Text = "20";
-            Get<ComboBox>(trilas, "comboBoxTimeMin").Text = "4";
-            Get<ComboBox>(trilas, "comboBoxFilter").Text = "10";
-            Get<ComboBox>(trilas, "comboBoxFreeze").SelectedIndex = 3;
-            Click(trilas, "buttonApply");
-            trilas.Close();
-
-            trilas = Connect();
-            Assert.Equal("150", Text(trilas, "textBoxAnalogMin"));
+            Ui.Run(() =>
+            {
+                Get<TextBox>(trilas, "textBoxAnalogMin").Text = "150";
+                Get<TextBox>(trilas, "textBoxAnalogMax").Text = "2500";
+                Get<ComboBox>(trilas, "comboBoxTimeMax").Text = "20";
+                Get<ComboBox>(trilas, "comboBoxTimeMin").Text = "4";
+                Get<ComboBox>(trilas, "comboBoxFilter").Text = "10";
+                Get<ComboBox>(trilas, "comboBoxFreeze").SelectedIndex = 3;
+                Get<Button>(trilas, "buttonApply").PerformClick();
+            });
+            Assert.Equal("150", ReadBack(trilas, "textBoxAnalogMin"));
             Assert.Equal("2500", Text(trilas, "textBoxAnalogMax"));
             Assert.Equal("20", Text(trilas, "comboBoxTimeMax"));
             Assert.Equal("4", Text(trilas, "comboBoxTimeMin"));
@@ -117,6 +115,7 @@ namespace VeltaRia.Tests
         {
             Start(3, 9600);
             Trilas trilas = Connect();
+            Assert.True(Ui.WaitFor(() => Get<TextBox>(trilas, "textBox_measureTL").Text != "-----"));
             double distance = double.Parse(Text(trilas, "textBox_measureTL"), System.Globalization.CultureInfo.InvariantCulture);
             Assert.InRange(distance, 300.0, 700.0);
             Assert.InRange(int.Parse(Text(trilas, "textBoxExpTime")), 1, 32);
@@ -130,11 +129,11 @@ namespace VeltaRia.Tests
             Start(3, 9600);
             Trilas trilas = Connect();
             Click(trilas, "laser_off");
-            Assert.Equal("Laser off", Get<ToolStripStatusLabel>(trilas, "LabelLaser").Text);
+            Assert.True(Ui.WaitFor(() => Get<ToolStripStatusLabel>(trilas, "LabelLaser").Text == "Laser off"));
             Assert.Equal("-----", Text(trilas, "textBox_measureTL"));
             Click(trilas, "laser_on");
-            Assert.Equal("Laser on", Get<ToolStripStatusLabel>(trilas, "LabelLaser").Text);
-            Assert.NotEqual("-----", Text(trilas, "textBox_measureTL"));
+            Assert.True(Ui.WaitFor(() => Get<ToolStripStatusLabel>(trilas, "LabelLaser").Text == "Laser on"));
+            Assert.True(Ui.WaitFor(() => Get<TextBox>(trilas, "textBox_measureTL").Text != "-----"));
         }
 
         [Fact]
@@ -142,11 +141,45 @@ namespace VeltaRia.Tests
         {
             Start(3, 9600);
             Trilas trilas = Connect();
-            Get<TextBox>(trilas, "textBoxAddress").Text = "12";
+            Ui.Run(() => Get<TextBox>(trilas, "textBoxAddress").Text = "12");
             Click(trilas, "buttonApplyAddress");
-            trilas.Close();
+            Ui.Run(() => trilas.Close());
 
             Assert.Equal("12", Text(Connect(), "textBoxAddress"));
+        }
+
+        /// <summary>
+        /// File > Save parameters and File > Open setup; the loaded file is written once, so a
+        /// later activation of the window leaves a newer setting alone.
+        /// </summary>
+        [Fact]
+        public void SaveAndOpenASetupFile()
+        {
+            Start(3, 9600);
+            Trilas trilas = Connect();
+            string file = Path.Combine(Path.GetTempPath(), "TrilasTests.trilas");
+            Ui.FileToChoose = file;
+            Ui.Run(() => Get<ToolStripMenuItem>(main, "saveParametersToolStripMenuItem").PerformClick());
+            Assert.Contains("Analog_output_upper_distance=1000", File.ReadAllText(file));
+
+            Ui.Run(() =>
+            {
+                Get<TextBox>(trilas, "textBoxAnalogMax").Text = "2222";
+                Get<ComboBox>(trilas, "comboBoxFreeze").SelectedIndex = 2;
+                Get<Button>(trilas, "buttonApply").PerformClick();
+            });
+            Ui.FileToChoose = file;
+            Ui.Run(() => Get<ToolStripMenuItem>(main, "openSetupToolStripMenuItem").PerformClick());
+            Assert.Equal("1000", ReadBack(trilas, "textBoxAnalogMax"));
+            Assert.Equal("Unactivated", Text(trilas, "comboBoxFreeze"));
+
+            Ui.Run(() =>
+            {
+                Get<TextBox>(trilas, "textBoxAnalogMax").Text = "3333";
+                Get<Button>(trilas, "buttonApply").PerformClick();
+                typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(trilas, new object[] { EventArgs.Empty });
+            });
+            Assert.Equal("3333", ReadBack(trilas, "textBoxAnalogMax"));
         }
 
         [Fact]
@@ -154,7 +187,7 @@ namespace VeltaRia.Tests
         {
             Start(3, 9600);
             Connect();
-            string text = new About().Controls["labelAboutSensors"].Text;
+            string text = Ui.Run(() => new About().Controls["labelAboutSensors"].Text);
             Assert.Contains("TL T100", text);
             Assert.Contains("310522", text);
             Assert.Contains("1.04.2", text);
