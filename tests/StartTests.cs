@@ -25,6 +25,7 @@ namespace VeltaRia.Tests
                 AppConfig.Set("lang", "de-DE", "Device", "DL4000", "COMPort", "/dev/ttyUSB9", "radioButtonComPort", "True",
                     "radioButtonEthernet", "False", "IPAddress", "127.0.0.1", "DLid", "7");
                 CultureInfo culture = null;
+                var before = Ui.Run(() => Application.OpenForms.OfType<Comp_port_form_new>().ToArray());
                 Ui.Begin(() =>
                 {
                     CultureInfo before = Thread.CurrentThread.CurrentCulture, beforeUi = Thread.CurrentThread.CurrentUICulture;
@@ -33,8 +34,8 @@ namespace VeltaRia.Tests
                     Thread.CurrentThread.CurrentCulture = before;
                     Thread.CurrentThread.CurrentUICulture = beforeUi;
                 });
-                Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<Comp_port_form_new>().Any(f => f.Visible)));
-                var form = Ui.Run(() => Application.OpenForms.OfType<Comp_port_form_new>().Single());
+                Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<Comp_port_form_new>().Except(before).Any(f => f.Visible)));
+                var form = Ui.Run(() => Application.OpenForms.OfType<Comp_port_form_new>().Except(before).Single());
                 Func<Func<object>, object> on = Ui.Run;
                 try
                 {

@@ -8,13 +8,15 @@ namespace VeltaRia.Tests
 {
     /// <summary>
     /// Runs the program itself (mono VeltaRia.exe) from a copy of the build in a folder of its own,
-    /// with the given settings in its config, and drives its windows with xdotool as a user would,
-    /// for the jobs that restart or end the process.
+    /// with the given settings in its config, on an X display of its own, and drives its windows
+    /// with xdotool as a user would, for the jobs that restart or end the process.
     /// </summary>
     public sealed class App : IDisposable
     {
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "veltaria-" + Guid.NewGuid().ToString("N"));
         private Process process;
+        private readonly Process display;
+        private readonly string displayName = ":" + new Random().Next(200, 900);
 
         public App(params string[] settings)
         {
@@ -27,6 +29,8 @@ namespace VeltaRia.Tests
             }
             for (int i = 0; i < settings.Length; i += 2)
                 Setting(settings[i], settings[i + 1]);
+            display = Process.Start(new ProcessStartInfo("Xvfb", displayName + " -screen 0 1280x1024x24") { UseShellExecute = false });
+            SpinWait.SpinUntil(() => File.Exists("/tmp/.X11-unix/X" + displayName.Substring(1)), 10000);
         }
 
         public string ConfigFile { get { return Path.Combine(Dir, "VeltaRia.exe.config"); } }
@@ -50,7 +54,9 @@ namespace VeltaRia.Tests
 
         public Process Start()
         {
-            process = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Dir, "VeltaRia.exe") + "\"") { WorkingDirectory = Dir, UseShellExecute = false });
+            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(Dir, "VeltaRia.exe") + "\"") { WorkingDirectory = Dir, UseShellExecute = false };
+            start.EnvironmentVariables["DISPLAY"] = displayName;
+            process = Process.Start(start);
             return process;
         }
 
@@ -81,9 +87,11 @@ namespace VeltaRia.Tests
             Thread.Sleep(300);
         }
 
-        public static string Xdotool(string args)
+        public string Xdotool(string args)
         {
-            var p = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true });
+            var start = new ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true };
+            start.EnvironmentVariables["DISPLAY"] = displayName;
+            var p = Process.Start(start);
             string output = p.StandardOutput.ReadToEnd();
             p.WaitForExit();
             return output;
@@ -94,6 +102,8 @@ namespace VeltaRia.Tests
             Process.Start("pkill", "-f " + Dir).WaitForExit();
             if (process != null)
                 process.WaitForExit(3000);
+            display.Kill();
+            display.WaitForExit(3000);
             Directory.Delete(Dir, true);
         }
     }
