@@ -126,6 +126,21 @@ namespace VeltaRia.Tests
         }
 
         [Fact]
+        public void SerialIdSearchStopsOnCancel()
+        {
+            standIn = new StandIn("DL4000", Port, 200, 9600, Host);
+            var start = StartWindow(true, "");
+            System.Threading.Thread.Sleep(1500);
+            Ui.Run(() => Get<Button>(start, "button_cancel_dl").PerformClick());
+            Assert.True(Ui.Run(() => Get<Button>(start, "button_save_commsetup").Visible));
+            System.Threading.Thread.Sleep(1000);
+            string status = Ui.Run(() => Get<ToolStripStatusLabel>(start, "toolStripStatusLabel2").Text);
+            System.Threading.Thread.Sleep(2000);
+            Assert.Equal(status, Ui.Run(() => Get<ToolStripStatusLabel>(start, "toolStripStatusLabel2").Text));
+            Assert.Null(Found());
+        }
+
+        [Fact]
         public void EthernetConnectOpensTheWindowAndSavesTheAddress()
         {
             standIn = new StandIn("DL4000", null, 1, 9600, Host);

@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -175,45 +174,6 @@ namespace VeltaRia.Tests
                 timer.Start();
                 Get<Button>(f, "buttonListErrors").PerformClick();
                 Assert.Contains("E02", shown);
-            });
-        }
-
-        [Fact]
-        public void SaveOpenAndFactoryProfilesGoThroughTheParameterFile()
-        {
-            WithSensor(f =>
-            {
-                Save save = Save.Instance();
-                string file = Path.GetTempFileName();
-                try
-                {
-                    TextBox offset = Get<TextBox>(f, "textBoxOffSet");
-                    offset.Text = "0.5";
-                    Get<Button>(f, "buttonApply").PerformClick();
-                    save.checkChildFormAndSave("FT4000", file);
-                    Assert.Contains("\n$OF0.500\n", File.ReadAllText(file));
-
-                    // File > Open setup, then what the window runs when it is shown again.
-                    File.WriteAllText(file, File.ReadAllText(file).Replace("$OF0.500", "$OF1.250"));
-                    Assert.True(save.checkChildFormAndOpen("FT4000", file));
-                    f.WriteParametersFromFile();
-                    Assert.Equal("1.250", offset.Text);
-
-                    // File > Reset to factory settings: the two profiles beside the exe.
-                    string dir = AppDomain.CurrentDomain.BaseDirectory;
-                    Assert.True(save.checkChildFormAndOpen("FT4000", Path.Combine(dir, "parametersft4defaultProfibus.ft4")));
-                    f.WriteParametersFromFile();
-                    Assert.True(Get<RadioButton>(f, "radioButton_rs485").Checked);
-                    Assert.True(save.checkChildFormAndOpen("FT4000", Path.Combine(dir, "parametersft4default.ft4")));
-                    f.WriteParametersFromFile();
-                    Assert.True(Get<RadioButton>(f, "radioButton_rs232").Checked);
-                    Assert.Equal("0.000", offset.Text);
-                }
-                finally
-                {
-                    save.lsAllParamFromFile.Clear();
-                    File.Delete(file);
-                }
             });
         }
 

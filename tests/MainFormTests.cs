@@ -106,7 +106,12 @@ namespace VeltaRia.Tests
                 offset.Text = "9";
                 Get<Button>(ft4000, "buttonCancel").PerformClick();
                 Assert.Equal("0.000", offset.Text);
+                Assert.True(Get<RadioButton>(ft4000, "radioButton_rs232").Checked);
                 Assert.False(Get<ToolStripMenuItem>(main, "fT4200ToolStripMenuItem").Available);
+                Click(main, "resetToFactorySettingsToolStripMenuItem");
+                Click(main, "fT4227FT4226ToolStripMenuItem");
+                Get<Button>(ft4000, "buttonCancel").PerformClick();
+                Assert.True(Get<RadioButton>(ft4000, "radioButton_rs485").Checked);
             });
         }
 
