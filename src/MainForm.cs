@@ -337,8 +337,7 @@ namespace VeltaRia
         {
             try
             {
-                // The trailing backslash is needed because the file name is appended to this path
-                // by plain string concatenation.
+                // The manual found in this folder is opened by its full name.
                 DirectoryInfo dir = new DirectoryInfo(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Operation Manuals\\");
                 string file = "";
                 string lang = ConfigurationManager.AppSettings["lang"];
