@@ -258,10 +258,12 @@ namespace VeltaRia
             labelDate.Text = dl5000Class.data;
             labelPresetLength1.Text = BitConverter.ToInt32(registers["preset length 1"], 0).ToString();
             labelPresetLength2.Text = BitConverter.ToInt32(registers["preset length 2"], 0).ToString();
-            for (int i = 0; i < 6; i++)
-            {
-                labelRatePulse[i].Text = BitConverter.ToInt32(registers["ratePulse" + (i + 1)], 0).ToString();
-            }
+            labelRatePulse1.Text = BitConverter.ToInt32(registers["ratePulse1"], 0).ToString();
+            labelRatePulse2.Text = BitConverter.ToInt32(registers["ratePulse2"], 0).ToString();
+            labelRatePulse3.Text = BitConverter.ToInt32(registers["ratePulse3"], 0).ToString();
+            labelRatePulse4.Text = BitConverter.ToInt32(registers["ratePulse4"], 0).ToString();
+            labelRatePulse5.Text = BitConverter.ToInt32(registers["ratePulse5"], 0).ToString();
+            labelRatePulse6.Text = BitConverter.ToInt32(registers["ratePulse6"], 0).ToString();
             labelLengthOffset.Text = BitConverter.ToInt32(registers["length offset"], 0).ToString();
         }
 

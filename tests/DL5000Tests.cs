@@ -98,7 +98,7 @@ namespace VeltaRia.Tests
                 Assert.Equal("DL4000-N (for SN > 2100000)", Text(dl5000, "labelType"));
                 Assert.Equal("2100417", Text(dl5000, "labelSerial"));
                 Assert.Equal("14/3/2024", Text(dl5000, "labelDate"));
-                var rates = Ui.Run(() => ((Label[])Get(dl5000, "labelRatePulse")).Select(l => l.Text).ToArray());
+                var rates = Enumerable.Range(1, 6).Select(i => Text(dl5000, "labelRatePulse" + i)).ToArray();
                 Assert.Equal(new[] { "1000", "1000", "500", "500", "250", "250" }, rates);
                 Assert.True(Ui.WaitFor(() => Text(dl5000, "labelInstantSpeed").EndsWith(" m/min")));
                 string first = Text(dl5000, "labelInstantSpeed");
