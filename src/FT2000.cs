@@ -2584,7 +2584,7 @@ public class FT2000 : Form
         set { resourceCulture = value; }
     }
 
-    public static string alertMessage { get { return ResourceManager.GetString("alertMessage1", resourceCulture); } }
+    public static string alertMessage { get { return ResourceManager.GetString("alertMessage", resourceCulture); } }
     public static System.Drawing.Point buttonApply_Location { get { return (System.Drawing.Point)ResourceManager.GetObject("buttonApply.Location", resourceCulture); } }
     public static System.Windows.Forms.Padding buttonApply_Margin { get { return (System.Windows.Forms.Padding)ResourceManager.GetObject("buttonApply.Margin", resourceCulture); } }
     public static System.Drawing.Size buttonApply_Size { get { return (System.Drawing.Size)ResourceManager.GetObject("buttonApply.Size", resourceCulture); } }
