@@ -1,7 +1,8 @@
 /*
  * Stand-in for the Windows host library kernel32, which is not here. Mono loads it for the
  * [DllImport("kernel32.dll")] in Comp_port_form_new.cs (built as stubs/bin/libkernel32.so by
- * stubs/build.sh and found through LD_LIBRARY_PATH). It holds only the call the program makes.
+ * stubs/build.sh and preloaded with LD_PRELOAD, since Mono maps kernel32.dll to its own process).
+ * It holds only the call the program makes.
  */
 #include <locale.h>
 #include <stddef.h>

@@ -1,8 +1,9 @@
 """Stand-ins for the FT2000 and Trilas distance sensors, which are not here. Started through
 stubs/sensor.py. Binary frames 02 ADDRESS COMMAND [DATA] CHECKSUM 03, the checksum being the sum of
 the bytes before it modulo 256; frames for other addresses get no answer. Parameters '1'..'9' are
-five ASCII digits; a rate written to '6' is kept for the next start, the line rate stays. Address 0 with the serial number sets a new
-address. The distance changes over time while the laser is on.
+five ASCII digits. A rate written to '6' is only stored and read back: the line keeps the rate the
+stand-in was started with. Address 0 with the serial number sets a new address. The distance
+changes over time while the laser is on.
 """
 import math
 import time
