@@ -436,10 +436,13 @@ namespace VeltaRia
                                     }));
                                     break;
                                 }
-                                FT4000.Checked = false;
-                                FT2000.Checked = false;
-                                Trilas.Checked = false;
-                                DL4000.Checked = true;
+                                this.Invoke((MethodInvoker)(() =>
+                                {
+                                    FT4000.Checked = false;
+                                    FT2000.Checked = false;
+                                    Trilas.Checked = false;
+                                    DL4000.Checked = true;
+                                }));
                             }
                             else
                             {
@@ -529,10 +532,13 @@ namespace VeltaRia
                                     }));
                                     break;
                                 }
-                                FT4000.Checked = false;
-                                FT2000.Checked = false;
-                                Trilas.Checked = false;
-                                DL5000.Checked = true;
+                                this.Invoke((MethodInvoker)(() =>
+                                {
+                                    FT4000.Checked = false;
+                                    FT2000.Checked = false;
+                                    Trilas.Checked = false;
+                                    DL5000.Checked = true;
+                                }));
                             }
                             else
                             {
