@@ -898,8 +898,18 @@ namespace VeltaRia
                     labelPulseHz1.Text = (0).ToString("F2");
                 }
 
-                // Outputs 1 and 2 always show the same frequency here.
-                labelPulseHz2.Text = labelPulseHz1.Text;
+                // Output 2 uses the same calculation with its own pulse rate from DW:8.
+                try
+                {
+                    labelPulseHz2.Text =
+                        ((int)((decimal)BitConverter.ToInt32(dl4000Class.list_of_registersLive["instant"], 0) *
+                               ((decimal)BitConverter.ToUInt16(dl4000Class.list_of_registers["DW:8"], 0) *
+                                PulseResolution) / 60) * 0.001).ToString("F2");
+                }
+                catch (Exception)
+                {
+                    labelPulseHz2.Text = (0).ToString("F2");
+                }
 
                 try
                 {
