@@ -735,16 +735,16 @@ namespace VeltaRia
                         case "10000":
                             // Negative exponents are sent in 16-bit two's-complement form, so -4
                             // goes out as 0xFFFC.
-                            WriteParameter6(1, modbusID, BitConverter.GetBytes(Convert.ToUInt16(-4)));
+                            WriteParameter6(1, modbusID, BitConverter.GetBytes(unchecked((ushort)(-4))));
                             break;
                         case "1000":
-                            WriteParameter6(1, modbusID, BitConverter.GetBytes(Convert.ToUInt16(-3)));
+                            WriteParameter6(1, modbusID, BitConverter.GetBytes(unchecked((ushort)(-3))));
                             break;
                         case "100":
-                            WriteParameter6(1, modbusID, BitConverter.GetBytes(Convert.ToUInt16(-2)));
+                            WriteParameter6(1, modbusID, BitConverter.GetBytes(unchecked((ushort)(-2))));
                             break;
                         case "10":
-                            WriteParameter6(1, modbusID, BitConverter.GetBytes(Convert.ToUInt16(-1)));
+                            WriteParameter6(1, modbusID, BitConverter.GetBytes(unchecked((ushort)(-1))));
                             break;
                         case "1":
                             WriteParameter6(1, modbusID, BitConverter.GetBytes(Convert.ToUInt16(0)));
