@@ -5,6 +5,7 @@ using System.Data;
 using ZedGraph;
 using System.Threading;
 using System.Resources;
+using System.Globalization;
 
 namespace  VeltaRia{
 
@@ -135,6 +136,11 @@ namespace  VeltaRia{
                     this.buttonApply.Enabled = false;
                 }
             }
+            if (this.enableChangeText && this.listOfChangedComboBoxes.Contains(this.comboBoxRatePulseResolution.Name)
+                && new[] { "1000", "100", "10", "1", "0.1", "0.01", "0.001" }.Contains(this.comboBoxRatePulseResolution.Text))
+            {
+                this.PulseResolution = Convert.ToDecimal(this.comboBoxRatePulseResolution.Text, CultureInfo.InvariantCulture);
+            }
             if (this.textBoxPulseRate1.Modified)
             {
                 // The upper bound scales with the current pulse resolution. The register counts
@@ -144,9 +150,8 @@ namespace  VeltaRia{
                 {
                     StopButton();
                     Thread.Sleep(75);
-                    // This uses PulseResolution as it stands at this point. A new resolution
-                    // chosen in the same Apply is applied further down, after the pulse rates have
-                    // already been divided.
+                    // This uses the resolution chosen in this Apply. That resolution is written
+                    // to the device further down, after the pulse rates.
                     WriteParameter6(7, this.modbusID, BitConverter.GetBytes((ushort)(Convert.ToDecimal(this.textBoxPulseRate1.Text) / this.PulseResolution)));
                     this.textBoxPulseRate1.Modified = false;
                     this.buttonApply.Enabled = false;

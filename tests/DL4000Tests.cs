@@ -195,6 +195,22 @@ namespace VeltaRia.Tests
         }
 
         [Fact]
+        public void ApplyScalesAPulseRateByTheResolutionChosenWithIt()
+        {
+            var dl = OpenSerial();
+            Ui.Run(() =>
+            {
+                Get<ComboBox>(dl, "comboBoxRatePulseResolution").Text = "10";
+                var rate = Get<TextBox>(dl, "textBoxPulseRate1");
+                rate.Text = "500";
+                rate.Modified = true;
+                Get<Button>(dl, "buttonApply").PerformClick();
+            });
+            Assert.Equal(1, Holding(17, 1)[0]);
+            Assert.Equal(50, Holding(7, 1)[0]);
+        }
+
+        [Fact]
         public void LiveValuesFollowTheGauge()
         {
             standIn = new StandIn("DL4000", Port, 1, 9600, Host);
