@@ -492,9 +492,9 @@ namespace VeltaRia {
         public void BuildRegistersListWifi(byte[] ReadArray) {
             if (!tcpIp) {
                 list_of_registersWifi.Clear();
-                // Register numbering starts at 201 on serial and at 200 over TCP. Both start
-                // reading at byte 3, so over TCP the first pairs come from the MBAP header rather
-                // than register data.
+                // Register numbering starts at 201 on serial and at 200 over TCP. Serial reading
+                // starts at byte 3, and TCP reading at byte 9, after the MBAP header, function
+                // and byte count.
                 int j = 201;
                 for (int i = 3; i < ReadArray.Length; i++) {
                     byte[] DW = new byte[2] { ReadArray[i], ReadArray[i + 1] };
@@ -505,7 +505,7 @@ namespace VeltaRia {
             } else if (tcpIp) {
                 list_of_registersWifi.Clear();
                 int j = 200;
-                for (int i = 3; i < ReadArray.Length; i++) {
+                for (int i = 9; i < ReadArray.Length; i++) {
                     byte[] DW = new byte[2] { ReadArray[i], ReadArray[i + 1] };
                     list_of_registersWifi.Add("DW:" + j.ToString(), DW);
                     j++;
