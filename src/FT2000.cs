@@ -89,6 +89,7 @@ public class FT2000 : Form
     private String str;
     private String serialNumber;
     int tickStart = 0;
+    private bool applyingParamsFromFile;
 
 
     public FT2000()
@@ -980,11 +981,12 @@ public class FT2000 : Form
         dilasft2000comport.oSerialPort.Read(value1, 0, value1.Length);
             Thread.Sleep(600);
         }
-        catch (TimeoutException ex)
+        catch (Exception ex)
         {
             MessageBox.Show("Error during apply settings is   "+ ex.Message + "write stringValue   " + BitConverter.ToString(writeFactoryReset) +"read  stringValue  "+ BitConverter.ToString(value1));          
 
         }
+        StartThread();
     }
 
     #endregion
@@ -1273,6 +1275,8 @@ public class FT2000 : Form
         catch (Exception ex)
         {
             this.Cursor = Cursors.Default;
+            StartThread();
+            MessageBox.Show(ex.Message);
         }
 
     }
@@ -1712,7 +1716,7 @@ public class FT2000 : Form
 
             if (SaveParameters.lsAllParamFromFile.Count() > 0)
                 {
-                    if (SaveParameters.lsAllParamFromFile[0].IndexOf("FT2000") != 1)
+                    if (SaveParameters.lsAllParamFromFile[1].IndexOf("FT2000") != -1)
                     {
                         if (SaveParameters.lsAllParamFromFile[15].ToString().Trim().Remove(4, 1) == "0000")
                         {
@@ -1889,7 +1893,12 @@ public class FT2000 : Form
     private void FT2000_Activated(object sender, EventArgs e)
     {
         SaveParametersToFile();
-        writeParametersFromFileFT2000();
+        if (!applyingParamsFromFile)
+        {
+            applyingParamsFromFile = true;
+            writeParametersFromFileFT2000();
+            applyingParamsFromFile = false;
+        }
     }
 
     private void FT2000_Load(object sender, EventArgs e)

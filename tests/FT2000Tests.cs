@@ -227,6 +227,22 @@ namespace VeltaRia.Tests
         }
 
         [Fact]
+        public void Open_AFileSavedForAnotherSensorIsNotApplied()
+        {
+            using var s = new Session(9600, 7);
+            Ui.FileToChoose = Path.Combine(Path.GetTempPath(), "ft2000other.ft2");
+            s.Set("textBoxPresenceMax", "20000");
+            s.Click("buttonApply");
+            s.Menu("saveParametersToolStripMenuItem");
+            File.WriteAllText(Ui.FileToChoose, File.ReadAllText(Ui.FileToChoose).Replace("FT2000", "TL1000"));
+            s.Set("textBoxPresenceMax", "15000");
+            s.Click("buttonApply");
+            s.Menu("openSetupToolStripMenuItem");
+            s.Click("buttonCancel");
+            Assert.Equal("15000", s.Text("textBoxPresenceMax"));
+        }
+
+        [Fact]
         public void About_ShowsTypeSerialAndVersion()
         {
             using var s = new Session(9600, 7);
