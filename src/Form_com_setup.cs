@@ -68,9 +68,9 @@ namespace VeltaRia
             // persist even when validation or the connection test fails.
             savetoconfig();
 
-            // Only a DL4000 choice with either the serial or the Ethernet option selected gets
-            // past this check.
-            if (DL4000.Checked == false || (radioButtonEthernet.Checked == false && radioButtonComPort.Checked == false)) {
+            // A device must be chosen, and a DL4000 choice also needs either the serial or the
+            // Ethernet option selected to get past this check.
+            if ((FT2000.Checked == false && FT4000.Checked == false && Trilas.Checked == false && DL4000.Checked == false) || (DL4000.Checked == true && radioButtonEthernet.Checked == false && radioButtonComPort.Checked == false)) {
                 MessageBox.Show("Please choose the connection or  device!");
                 return;
             }
