@@ -248,8 +248,8 @@ namespace VeltaRia
 
         /// <summary>
         /// The locals here shadow the fields of the same names. Forms opened by this method are
-        /// therefore never stored in dl4000_child, ft2000_child or tl1000_child, and the reset and
-        /// laser handlers cannot reach them. Every call opens a new window for the matching device
+        /// therefore never stored in dl4000_child, ft2000_child or tl1000_child, and the laser
+        /// handlers cannot reach them. Every call opens a new window for the matching device
         /// code, and the DL windows always receive true as status.
         /// </summary>
         public void MainMenuForm(object sender, EventArgs e)
@@ -496,13 +496,13 @@ namespace VeltaRia
         }
 
         /// <summary>
-        /// An active MDI child is required, because ActiveMdiChild is null when none is open and
-        /// reading Name would throw. The switch compares the child's Name exactly, so a child with
-        /// any other Name is ignored.
+        /// With no active MDI child nothing is saved. The switch compares the child's Name exactly,
+        /// so a child with any other Name is ignored.
         /// </summary>
         private void saveParametersToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form activeChildForm = this.ActiveMdiChild;
+            if (activeChildForm == null) return;
             switch (activeChildForm.Name.ToString())
             {
                 case "DL4000":
@@ -589,9 +589,10 @@ namespace VeltaRia
 
         private void openSetupToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // As with saving, an active MDI child is required, and only the five listed Names are
-            // handled.
+            // As with saving, nothing is opened without an active MDI child, and only the five listed
+            // Names are handled.
             Form activeChildForm = this.ActiveMdiChild;
+            if (activeChildForm == null) return;
 
             switch (activeChildForm.Name.ToString())
             {
@@ -735,11 +736,12 @@ namespace VeltaRia
 
         private void resetToFactorySettingsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // An active MDI child is required, because Name is read from ActiveMdiChild. The DL,
-            // FT2000 and Trilas branches use the child fields set by the CheckConnectionTo
-            // methods. The FT4000 branch resets nothing itself: it reveals the two default
-            // entries, and their handlers load the default file.
+            // With no active MDI child nothing is reset. The DL, FT2000 and Trilas branches use the
+            // active child, or else the child fields set by the CheckConnectionTo methods. The
+            // FT4000 branch resets nothing itself: it reveals the two default entries, and their
+            // handlers load the default file.
             Form activeChildForm = this.ActiveMdiChild;
+            if (activeChildForm == null) return;
             switch (activeChildForm.Name.ToString())
             {
                 case "FT4000":
@@ -755,16 +757,16 @@ namespace VeltaRia
                     }
                     break;
                 case "DL4000":
-                    dl4000_child.ButtonGoToFactoryDefault();
+                    (activeChildForm as DL4000 ?? dl4000_child).ButtonGoToFactoryDefault();
                     break;
                 case "DL5000":
-                    dl5000_child.ButtonGoToFactoryDefault();
+                    (activeChildForm as DL5000 ?? dl5000_child).ButtonGoToFactoryDefault();
                     break;
                 case "FT2000":
-                    ft2000_child.ResetToFactoryFT2000();
+                    (activeChildForm as FT2000 ?? ft2000_child).ResetToFactoryFT2000();
                     break;
                 case "Trilas":
-                    tl1000_child.ResetToFactoryTL1000();
+                    (activeChildForm as Trilas ?? tl1000_child).ResetToFactoryTL1000();
                     break;
             }
         }
@@ -790,6 +792,7 @@ namespace VeltaRia
         private void fT4200ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form activeChildForm = this.ActiveMdiChild;
+            if (activeChildForm == null) return;
 
             switch (activeChildForm.Name.ToString())
             {
@@ -831,6 +834,7 @@ namespace VeltaRia
         private void fT4227FT4226ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form activeChildForm = this.ActiveMdiChild;
+            if (activeChildForm == null) return;
 
             switch (activeChildForm.Name.ToString())
             {
@@ -869,12 +873,12 @@ namespace VeltaRia
 
         /// <summary>
         /// This is the handler of the top File menu. Opening it with an FT4000 child active reveals
-        /// both factory-default entries. An active child is required, because the Name lookup sits
-        /// outside the try.
+        /// both factory-default entries; with no active child it does nothing.
         /// </summary>
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Form activeChildForm = this.ActiveMdiChild;
+            if (activeChildForm == null) return;
 
             switch (activeChildForm.Name.ToString())
             {

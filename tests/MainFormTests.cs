@@ -116,6 +116,22 @@ namespace VeltaRia.Tests
         }
 
         [Fact]
+        public void FileMenuWithNoActiveWindowDoesNothing()
+        {
+            Ui.Clear();
+            Ui.Run(() =>
+            {
+                using (var main = new MainForm(Port, "115200", (int)devices.FT4000))
+                {
+                    main.Show();
+                    foreach (string item in new[] { "toolStripMenuItem1", "saveParametersToolStripMenuItem", "openSetupToolStripMenuItem", "resetToFactorySettingsToolStripMenuItem" })
+                        Click(main, item);
+                }
+            });
+            Assert.Empty(Ui.SeenMessages());
+        }
+
+        [Fact]
         public void ManualOpensTheNewestMatchingPdfOrSaysItIsMissing()
         {
             string bin = Path.Combine(Path.GetTempPath(), "viewer-" + Guid.NewGuid().ToString("N"));
