@@ -244,14 +244,9 @@ namespace VeltaRia
                 new_array_byte[3] = readbyteOnline[6];
                 new_array_byte[4] = readbyteOnline[7];
 
-                // Convert.ToString(byte, 2) drops leading zeros. 0 becomes "0" and is widened here
-                // to six flags, but any other value below 32 yields fewer than six characters and
-                // GuiStatus ignores it.
-                binaryStatusTrilas = Convert.ToString(statusOfTrilas, 2);
-                if (binaryStatusTrilas == "0")
-                {
-                    binaryStatusTrilas = "000000";
-                }
+                // Convert.ToString(byte, 2) drops leading zeros, so the result is widened here to
+                // six flags.
+                binaryStatusTrilas = Convert.ToString(statusOfTrilas, 2).PadLeft(6, '0');
 
                 string input = ASCII.GetString(new_array_byte);
 
@@ -271,12 +266,18 @@ namespace VeltaRia
             }
             catch (TimeoutException)
             {
-                Trilascomport.oSerialPort.Close();
                 // Reopens at the baud rate last read from the device, not the one passed to the
                 // constructor. array_of_settings[2] must already hold a numeric string.
-                Trilascomport.BaudRate = Convert.ToInt32(array_of_settings[2]);
-                Trilascomport.HyperTerminalAdapter();
-                Trilascomport.oSerialPort.Open();
+                try
+                {
+                    Trilascomport.oSerialPort.Close();
+                    Trilascomport.BaudRate = Convert.ToInt32(array_of_settings[2]);
+                    Trilascomport.HyperTerminalAdapter();
+                    Trilascomport.oSerialPort.Open();
+                }
+                catch (Exception)
+                {
+                }
             }
             catch (Exception)
             {
