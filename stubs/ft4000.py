@@ -1,7 +1,7 @@
 """Stand-in for the FT4000 distance sensor, which is not here. Started through stubs/sensor.py
 (python3 stubs/sensor.py FT4000 --port /dev/ttyUSBn --address N --baud B).
 
-ASCII commands, each ended by '\\r' (the set the program defines in src/FT4000.5.cs):
+ASCII commands, each ended by '\\r' (the set the program defines in src/FT4000.Commands.cs):
     $<mnemonic><value>  sets a value, answered "$OK"
     $<mnemonic>         asks for it, answered "$<mnemonic><value>"
     $SU stores the settings, $DF restores the defaults, $DM answers "$DM<distance>,<intensity>"
