@@ -9,7 +9,7 @@ using Xunit;
 namespace VeltaRia.Tests
 {
     /// <summary>
-    /// The DL5000 jobs of issue 5, run through the program's windows against the DL5000 stand-in
+    /// The DL5000 jobs, run through the program's windows against the DL5000 stand-in
     /// on /dev/ttyUSB5 and 127.0.0.5.
     /// </summary>
     public class DL5000Tests

@@ -9,7 +9,7 @@ using Xunit;
 namespace VeltaRia.Tests
 {
     /// <summary>
-    /// The FT4000 window's jobs (issue 8), each against the FT4000 stand-in on /dev/ttyUSB1.
+    /// The FT4000 window's jobs, each against the FT4000 stand-in on /dev/ttyUSB1.
     /// </summary>
     public class FT4000Tests
     {

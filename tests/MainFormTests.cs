@@ -9,7 +9,7 @@ using Xunit;
 
 namespace VeltaRia.Tests
 {
-    /// <summary>The main window's menus (issue 9), with the FT4000 window against its stand-in.</summary>
+    /// <summary>The main window's menus, with the FT4000 window against its stand-in.</summary>
     public class MainFormTests
     {
         const string Port = "/dev/ttyUSB9";
@@ -163,7 +163,7 @@ namespace VeltaRia.Tests
             }
         }
 
-        /// <summary>Help > About (issue 2), with the FT4000's type and hardware version (issue 8).</summary>
+        /// <summary>Help > About, with the FT4000's type and hardware version.</summary>
         [Fact]
         public void AboutShowsCopyrightVersionAndTheConnectedSensor()
         {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace VeltaRia.Tests
 {
-    /// <summary>The start window and the About box (issue 2).</summary>
+    /// <summary>The start window and the About box.</summary>
     public class StartTests
     {
         static T Control<T>(Form form, string name) where T : Control
