@@ -82,7 +82,7 @@ namespace VeltaRia
                             {
                                 Cursor = Cursors.WaitCursor;
                                 currentBaudRate = currentBaudRateArrayFTTL[i];
-                                currentDevice = 2; //2 means FT2000  //3 means trilas
+                                currentDevice = (int)devices.FT2000;
                                 MainForm f = new MainForm(comboBox_comport.Text.ToString(), currentBaudRate.ToString(), currentDevice);
                                 stringCheckConnection = f.CheckConnectionToFT2000();
                                 if (stringCheckConnection == true)
@@ -114,7 +114,7 @@ namespace VeltaRia
                             {
                                 Cursor = Cursors.WaitCursor;
                                 currentBaudRate = currentBaudRateArrayFTTL[i];
-                                currentDevice = 3; //2 means FT2000  //3 means trilas
+                                currentDevice = (int)devices.TL1000;
                                 MainForm f = new MainForm(comboBox_comport.Text.ToString(), currentBaudRate.ToString(), currentDevice);
                                 stringCheckConnection = f.CheckConnectionToTL();
                                 // The cursor is restored before the result is checked, so a break
@@ -154,7 +154,7 @@ namespace VeltaRia
                             {
                                 Cursor = Cursors.WaitCursor;
                                 currentBaudRate = currentBaudRateArrayFTTL[i];
-                                currentDevice = 1; //1 means FT4000
+                                currentDevice = (int)devices.FT4000;
                                 MainForm f = new MainForm(comboBox_comport.Text.ToString(), currentBaudRate.ToString(), currentDevice);
                                 stringCheckConnection = f.CheckConnectionToFT4000();
                                 if (stringCheckConnection == true)
@@ -215,7 +215,7 @@ namespace VeltaRia
                                 try
                                 {
                                     Cursor = Cursors.WaitCursor;
-                                    currentDevice = 4; //4 means DL4000 tcpip
+                                    currentDevice = (int)devices.DL4000;
                                     MainForm f = new MainForm(textBoxDL4000IP.Text.ToString(), currentDevice);
                                     stringCheckConnection = f.CheckConnectionToDL4000ip();
                                     if (stringCheckConnection == true)
@@ -286,7 +286,7 @@ namespace VeltaRia
                                 try
                                 {
                                     Cursor = Cursors.WaitCursor;
-                                    currentDevice = 5; //5 means DL5000 tcpip
+                                    currentDevice = (int)devices.DL5000;
                                     MainForm f = new MainForm(textBoxDL4000IP.Text.ToString(), currentDevice);
                                     stringCheckConnection = f.CheckConnectionToDL5000ip();
                                     if (stringCheckConnection == true)
@@ -339,8 +339,8 @@ namespace VeltaRia
             currentDevice = unit;
             try
             {
-                // 4 and 5 are the deltaunit values set by the DL4000 and DL5000 buttons.
-                if (currentDevice == 4) //4 means DL4000
+                // The device codes are the deltaunit values set by the DL4000 and DL5000 buttons.
+                if (currentDevice == (int)devices.DL4000)
                 {
                     int ID = 0;
                     int[] currentBaudRateArrayDL4000 = { 9600, 4800, 19200, 38400, 115200 };
@@ -458,7 +458,7 @@ namespace VeltaRia
                         }
                     }
                 }
-                else if (currentDevice == 5) //5 means DL5000
+                else if (currentDevice == (int)devices.DL5000)
                 {
                     int ID = 0;
                     int[] currentBaudRateArrayDL5000 = { 9600, 4800, 19200, 38400, 115200 };
@@ -828,12 +828,12 @@ namespace VeltaRia
         /// </summary>
         private void DL4000_CheckedChanged(object sender, EventArgs e)
         {
-            deltaunit = 4;
+            deltaunit = (int)devices.DL4000;
         }
 
         private void DL5000_CheckedChanged(object sender, EventArgs e)
         {
-            deltaunit = 5;
+            deltaunit = (int)devices.DL5000;
         }
     }
 }

@@ -84,7 +84,7 @@ namespace VeltaRia
                 // and 2, FT4000 uses 115200 and 1, Trilas uses 9600 and 3, and DL4000 uses 9600
                 // and 4. The baud rate combo box is saved but never used for the connection.
                 currentBaudRate = 9600;
-                currentDevice = 2;
+                currentDevice = (int)devices.FT2000;
                 MainForm mainForm = new MainForm(comboBox_comport.Text.ToString(), currentBaudRate.ToString(), currentDevice);
                 stringCheckConnection = mainForm.CheckConnectionToFT2000();
                 Cursor = Cursors.Default;
@@ -114,7 +114,7 @@ namespace VeltaRia
             {
                 Cursor = Cursors.WaitCursor;
                 currentBaudRate = 115200;
-                currentDevice = 1;
+                currentDevice = (int)devices.FT4000;
                 MainForm mainForm = new MainForm(comboBox_comport.Text.ToString(), currentBaudRate.ToString(), currentDevice);
                 stringCheckConnection = mainForm.CheckConnectionToFT4000();
                 Cursor = Cursors.Default;
@@ -141,7 +141,7 @@ namespace VeltaRia
             {
                 Cursor = Cursors.WaitCursor;
                 currentBaudRate = 9600;
-                currentDevice = 3;
+                currentDevice = (int)devices.TL1000;
                 MainForm mainForm = new MainForm(comboBox_comport.Text.ToString(), currentBaudRate.ToString(), currentDevice);
                 stringCheckConnection = mainForm.CheckConnectionToTL();
                 Cursor = Cursors.Default;
@@ -170,7 +170,7 @@ namespace VeltaRia
                 {
                     Cursor = Cursors.WaitCursor;
                     currentBaudRate = 9600;
-                    currentDevice = 4;
+                    currentDevice = (int)devices.DL4000;
                     MainForm mainForm = new MainForm(comboBox_comport.Text.ToString(), currentBaudRate.ToString(), currentDevice);
                     stringCheckConnection = mainForm.CheckConnectionToDL4000(false);
                     if (stringCheckConnection)
