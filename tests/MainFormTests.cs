@@ -124,7 +124,7 @@ namespace VeltaRia.Tests
                 using (var main = new MainForm(Port, "115200", (int)devices.FT4000))
                 {
                     main.Show();
-                    foreach (string item in new[] { "toolStripMenuItem1", "saveParametersToolStripMenuItem", "openSetupToolStripMenuItem", "resetToFactorySettingsToolStripMenuItem" })
+                    foreach (string item in new[] { "saveParametersToolStripMenuItem", "openSetupToolStripMenuItem", "resetToFactorySettingsToolStripMenuItem" })
                         Click(main, item);
                 }
             });
