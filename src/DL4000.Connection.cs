@@ -768,7 +768,8 @@ namespace VeltaRia
         /// <summary>
         /// Asks the polling loop to stop and waits up to 3 s for it. workThread is cleared even if
         /// the thread has not finished, so a later StartThread can start a new poller while the old
-        /// one is still ending.
+        /// one is still ending; the old one then stops after its current pass, because a loop polls
+        /// only while it is workThread.
         /// </summary>
         private void StopThread()
         {
@@ -791,12 +792,12 @@ namespace VeltaRia
         }
 
         /// <summary>
-        /// Thread body. It polls until stopThread is set, and each pass includes a 100 ms sleep
-        /// inside MeasureSpeedOnline.
+        /// Thread body. It polls until stopThread is set or another thread has become workThread,
+        /// and each pass includes a 100 ms sleep inside MeasureSpeedOnline.
         /// </summary>
         public void MethodToCall()
         {
-            while (!stopThread)
+            while (!stopThread && workThread == Thread.CurrentThread)
             {
                 MeasureSpeedOnline();
             }
