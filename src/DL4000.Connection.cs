@@ -1151,8 +1151,12 @@ namespace VeltaRia
                                         // for TCP in the constructor. If nothing arrives within
                                         // the 250 ms ReadTimeout, an IOException is thrown and
                                         // handled by the general catch, not the SocketException
-                                        // catch.
+                                        // catch. So does a reply that is not a register read,
+                                        // such as an exception frame or nothing from a closed
+                                        // connection.
                                         stream.Read(readBuffer, 0, readBuffer.Length);
+                                        if (readBuffer[7] != 0x03)
+                                            throw new System.IO.IOException();
                                         // The unit answered, so DL4000_Activated runs over Ethernet too.
                                         correctMudbusID = true;
                                         Thread.Sleep(75);

@@ -8,7 +8,8 @@ DEVICE is DL4000, DL5000, FT2000, Trilas or FT4000. --port: a pseudo-terminal is
 other end linked under that name (Mono's SerialPort.GetPortNames() lists /dev/ttyS*, /dev/ttyUSB*
 and /dev/ttyACM*); the link is removed on exit. The device answers only while the rate the
 program set on the line (read with tcgetattr) is its own rate. --tcp: Modbus TCP on HOST:502
-(default 127.0.0.1), for the Modbus devices. Both may be given in one run. The program's
+(default 127.0.0.1), for the Modbus devices; with MODBUS_GATEWAY=1 in its environment it answers
+other unit IDs there with exception 11, as a Modbus gateway does. Both may be given in one run. The program's
 SerialPort needs the modem-line stand-in: LD_PRELOAD=stubs/bin/libptyserial.so (sh stubs/build.sh).
 
 Device classes, loaded by name: DL4000 from modbus_gauge.py, DL5000 from dl5000.py, FT2000 and
@@ -74,7 +75,8 @@ def answer_serial(device, data, buf):
 
 
 def answer_tcp(device, buf):
-    """Replies to the complete MBAP requests in buf; none for other unit IDs."""
+    """Replies to the complete MBAP requests in buf; none for other unit IDs, or exception 11
+    (gateway target failed to respond) with MODBUS_GATEWAY=1."""
     out = b''
     while len(buf) >= 7:
         tid, _, length, unit = struct.unpack('>HHHB', buf[:7])
@@ -84,6 +86,8 @@ def answer_tcp(device, buf):
         del buf[:max(7, 6 + length)]
         device.tcp = True
         reply = device.pdu(unit, pdu) if pdu else None
+        if reply is None and pdu and os.environ.get('MODBUS_GATEWAY') == '1':
+            reply = bytes([pdu[0] | 0x80, 11])
         if reply is not None:
             out += struct.pack('>HHHB', tid, 0, len(reply) + 1, unit) + reply
     return out

@@ -140,10 +140,14 @@ namespace VeltaRia.Tests
             Assert.Null(Found());
         }
 
-        [Fact]
-        public void EthernetConnectOpensTheWindowAndSavesTheAddress()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]  // behind a Modbus gateway, which answers the IDs nobody has with an exception
+        public void EthernetConnectOpensTheWindowAndSavesTheAddress(bool gateway)
         {
+            Environment.SetEnvironmentVariable("MODBUS_GATEWAY", gateway ? "1" : null);
             standIn = new StandIn("DL4000", null, 1, 9600, Host);
+            Environment.SetEnvironmentVariable("MODBUS_GATEWAY", null);
             StartWindow(false, Host);
             Assert.True(Ui.WaitFor(() => Found() != null, 30000));
             main = Found();
