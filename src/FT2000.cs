@@ -177,7 +177,7 @@ public class FT2000 : Form
             new_array_byte[2] = readbyteOnline[6];
             new_array_byte[3] = readbyteOnline[7];
             new_array_byte[4] = readbyteOnline[8];
-            this.binaryStatusDilas = Convert.ToString(statusOfDilas, 2);
+            this.binaryStatusDilas = Convert.ToString(statusOfDilas, 2).PadLeft(8, '0');
             #endregion
             ASCIIEncoding ASCII = new System.Text.ASCIIEncoding();
             String stringMeasurement = ASCII.GetString(new_array_byte);

@@ -77,7 +77,7 @@ class FT2000(STXSensor):
             units = self.params[b'5'][:4]
             value = round(mm / {b'0001': 2.54, b'0011': 0.254}.get(units, 1))
             low, high = int(self.params[b'2']), int(self.params[b'1'])
-            status = 0x80
+            status = 0
             if self.laser:
                 status |= 0x22 | (low <= value <= high)
             return frame(a, c, status, b'%05d' % value if self.laser else b'00000')
